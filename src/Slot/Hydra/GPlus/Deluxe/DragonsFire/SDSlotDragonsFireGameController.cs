@@ -1,0 +1,13 @@
+namespace RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe.DragonsFire;
+
+using Objectives;
+using RENNOTIA.Foundation.Slot.DataModel;
+using UnityEngine;
+
+/// <summary>
+/// Game controller for "Dragons Fire"
+/// </summary>
+[RequireComponent(typeof(DragonsFireSlotGame))]
+public class SDSlotDragonsFireGameController : SGSlotGameController<DragonsFireSlotGame>
+{
+}
