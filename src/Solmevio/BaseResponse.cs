@@ -1,0 +1,9 @@
+namespace Solmevio
+{
+    /// <summary>
+    /// Base of the server's JSON responses.
+    /// </summary>
+    public class BaseResponse
+    {
+    }
+}
