@@ -1,4 +1,4 @@
-// Stand-in for Unity's static services: Application, Debug, Time, Random, PlayerPrefs (in memory),
+// Stand-in for Unity's static services: Application, Debug, Time, Random, Mathf, PlayerPrefs (in memory),
 // Screen and Input (set by the host), Resources (what the host registered) and the inspector
 // attributes.
 using System;
@@ -130,6 +130,34 @@ namespace UnityEngine
         public static float Range(float minInclusive, float maxInclusive)
         {
             return minInclusive + (float)s_Random.NextDouble() * (maxInclusive - minInclusive);
+        }
+    }
+
+    public static class Mathf
+    {
+        public static float Min(float a, float b)
+        {
+            return a < b ? a : b;
+        }
+
+        public static float Max(float a, float b)
+        {
+            return a > b ? a : b;
+        }
+
+        public static float Clamp01(float value)
+        {
+            return value < 0 ? 0 : (value > 1 ? 1 : value);
+        }
+
+        public static float Lerp(float a, float b, float t)
+        {
+            return a + (b - a) * Clamp01(t);
+        }
+
+        public static int FloorToInt(float f)
+        {
+            return (int)Math.Floor(f);
         }
     }
 
