@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using Server;
@@ -102,29 +104,34 @@ namespace Host
             }
         }
 
-        /// <summary>Frames until no web request is waiting, and one more.</summary>
+        /// <summary>A frame, frames until no web request is waiting, and one more.</summary>
         private static void RunUntilIdle()
         {
+            StandIn.RunFrame();
             StandIn.RunUntil(() => !StandIn.RequestsPending, IDLE_FRAMES);
             StandIn.RunFrame();
         }
 
-        /// <summary>An active object by its path of names from a scene root, such as "Canvas/Panel/Button".</summary>
+        /// <summary>
+        /// An active object by its path of names from a scene root, such as "Canvas/Panel/Button"; a
+        /// name ending in #N takes the N-th active object of that name (from 0), as in "Button(Clone)#1".
+        /// </summary>
         private static GameObject FindPath(string path)
         {
-            string[] names = path.Split(new[] { '/' }, 2);
-            foreach (GameObject root in StandIn.Roots)
+            IEnumerable<Transform> level = StandIn.Roots.Select(root => root.transform);
+            Transform found = null;
+            foreach (string part in path.Split('/'))
             {
-                if (root.name == names[0] && root.activeSelf)
+                string[] nameAndIndex = part.Split('#');
+                int index = nameAndIndex.Length > 1 ? int.Parse(nameAndIndex[1]) : 0;
+                found = level.Where(t => t.gameObject.activeSelf && t.name == nameAndIndex[0]).ElementAtOrDefault(index);
+                if (found == null)
                 {
-                    Transform found = names.Length == 1 ? root.transform : root.transform.Find(names[1]);
-                    if (found != null && found.gameObject.activeInHierarchy)
-                    {
-                        return found.gameObject;
-                    }
+                    return null;
                 }
+                level = found.Cast<Transform>();
             }
-            return null;
+            return found.gameObject;
         }
 
         /// <summary>The active objects of the scene as an indented tree, with their texts and buttons.</summary>

@@ -1,5 +1,7 @@
+using RENNOTIA.Foundation.MC;
 using Solmevio;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace Host
 {
@@ -11,19 +13,25 @@ namespace Host
         public const string STARTUP = "Startup";
 
         /// <summary>
-        /// Registers every scene the app loads by name.
+        /// Registers every scene the app loads by name, and the resources it loads by path.
         /// </summary>
         public static void Register()
         {
             StandIn.RegisterScene(STARTUP, BuildStartup);
+            StandIn.RegisterResource("Prefabs/Play4FunBackground",
+                StandIn.BuildAsset(() => new GameObject("Play4FunBackground", typeof(RectTransform), typeof(Image))));
         }
 
         /// <summary>
-        /// The first scene: the object that receives the native layer's startup message.
+        /// The first scene: the object that receives the native layer's startup message and starts
+        /// the app, and the MC screens.
         /// </summary>
         public static void BuildStartup()
         {
-            new GameObject("StartupObject").AddComponent<NativeStartupHelper>();
+            GameObject startup = new GameObject("StartupObject");
+            startup.AddComponent<NativeStartupHelper>();
+            startup.AddComponent<StartupManager>();
+            McScreens.Build();
         }
     }
 }

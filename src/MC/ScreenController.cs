@@ -463,7 +463,7 @@ namespace RENNOTIA.Foundation.MC
             // Add group button
             var groupButton = GameObject.Instantiate(groupPrefab, Vector2.zero, Quaternion.identity);
             groupButton.transform.SetParent(parent.transform, false);
-            groupButton.GetComponentInChildren<Text>().text = group.title;
+            groupButton.GetComponentInChildren<Text>(true).text = group.title;
             // Highlighted text is fixed white, while the highlighted button colour follows the
             // group text colour from config.
             groupButton.textHighLightColor = "#FFFFFFFF";

@@ -1,8 +1,11 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Solmevio;
 using UnityEngine;
+using UnityEngine.Networking;
 using UnityEngine.UI;
 using System.Runtime.Serialization;
 using RENNOTIA.Foundation.P4F;
@@ -128,8 +131,17 @@ namespace RENNOTIA.Foundation.MC
         /// </summary>
         public void GetSearchResult()
         {
-            // Only shows the wait message; results arrive through OnGetSearchResult.
+            // Shows the wait message and sends the query; the answer goes to OnGetSearchResult.
             waitMessage.gameObject.SetActive(true);
+            NativeStartupHelper.GetStartupInfo(startupInfo => StartCoroutine(SendQuery(startupInfo.serverUrl)), HandleDeserializationError);
+        }
+
+
+        private IEnumerator SendQuery(string serverUrl)
+        {
+            var request = UnityWebRequest.Post(serverUrl + "mc/search", "query=" + Uri.EscapeDataString(searchQuery.text));
+            yield return request.SendWebRequest();
+            OnGetSearchResult(request.downloadHandler.text);
         }
 
        

@@ -12,5 +12,11 @@ namespace Solmevio
         /// </summary>
         [JsonProperty(PropertyName = "server_url")]
         public string serverUrl;
+
+        /// <summary>
+        /// The app's id, which picks its app config on the server.
+        /// </summary>
+        [JsonProperty(PropertyName = "app_id")]
+        public string appId;
     }
 }

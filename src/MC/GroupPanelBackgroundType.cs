@@ -1,0 +1,13 @@
+namespace RENNOTIA.Foundation.MC
+{
+    /// <summary>
+    /// Kinds of group background.
+    /// </summary>
+    public enum GroupPanelBackgroundType
+    {
+        None,
+        Default,
+        Image,
+        Color
+    }
+}
