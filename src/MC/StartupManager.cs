@@ -38,6 +38,7 @@ namespace RENNOTIA.Foundation.MC
         private void OnStartupInfo(StartupInfo info)
         {
             startupInfo = info;
+            PerformanceTracking.Initialize(info.appId);
             var request = UnityWebRequest.Get(info.serverUrl + APP_CONFIG_PATH + info.appId);
             StartCoroutine(Send<MCAppConfigGoodResponse>(request, ScreenController.InitMcUi));
         }
