@@ -11,6 +11,13 @@ namespace RENNOTIA.Foundation
 		private bool bUsingRelativeClip;
 		private bool bAttachedLayersAnimateSimultaneously;
 
+		/// <summary>
+		/// An empty composition: it has no layers and draws nothing.
+		/// </summary>
+		public AnimatingAEComposition() : this(new AELayer[0], 1, 0)
+		{
+		}
+
 		public AnimatingAEComposition(AELayer[] pLayers, int iFrameCount, float fFrameRate)
 			: base(null, null, 0, 0, iFrameCount - 1, fFrameRate)
 		{

@@ -1,4 +1,3 @@
-using RENNOTIA.Foundation.Slot.Hydra.Foundational;
 using UnityEngine;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive

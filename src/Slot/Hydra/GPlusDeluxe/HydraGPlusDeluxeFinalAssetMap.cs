@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using RENNOTIA.Foundation.Slot.Hydra.Base;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe
 {

@@ -126,64 +126,64 @@ namespace RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive
 			// Every file below is looked up inside this one bundle.
 			AssetConfig config = new AssetConfig("HotShotProgressive.unity3d");
       					
-			AssetMapHelper.AddJsonFilesToAssetConfig(config, "NonAlpha", (int)JsonAssetData.JsonFileType.Graphics);
-			AssetMapHelper.AddJsonFilesToAssetConfig(config, "Alpha", (int)JsonAssetData.JsonFileType.Alpha);
+			AssetMapHelper.AddJsonFilesToAssetConfig(config, "NonAlpha", 1);
+			AssetMapHelper.AddJsonFilesToAssetConfig(config, "Alpha", 1);
 			// GetPhantomFont reads every meter, tally, win and mini pay font out of this one file.
 			config.AddFileToLoad(new JsonAssetData("Font1"));
       		
       		// Read back by GetCoordLoader in InitializeAssets under this same name.
-      		config.AddFileToLoad( new AssetData("HotShotProgressiveCoords", AssetData.AssetType.Text));
+      		config.AddFileToLoad( new AssetData("HotShotProgressiveCoords", AssetType.Text));
 			// Read back by GetMathLoader in InitializeAssets under this same name. Renaming one
 			// without the other breaks the payout tables.
-			config.AddFileToLoad( new AssetData("HotShotProgressive15Reels96Percent", AssetData.AssetType.Text));
+			config.AddFileToLoad( new AssetData("HotShotProgressive15Reels96Percent", AssetType.Text));
 			
-			config.AddFileToLoad( new AssetData("SND_another_chance_vox", "another_chance_vox", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Bell", "Bell", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Blazing_7s_2", "Blazing_7s_2", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_bonus_trigger_hot_shot", "bonus_trigger_hot_shot", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Diamond_Line_2", "Diamond_Line_2", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Double_Jackpot_2", "Double_Jackpot_2", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_explosion", "explosion", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_explosion_sfx", "explosion_sfx", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_gig_ant1", "gig_ant1", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_gig_ant2", "gig_ant2", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_gig_ant3", "gig_ant3", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_gig_reelspin", "gig_reelspin", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_gig_stop", "gig_stop", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_introj", "introj", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_loopj", "loopj", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_outro", "outro", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_HSP_SLOT_INTRO", "HSP_SLOT_INTRO", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_paytable_up5", "paytable_up5", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_progressive_winbell_1", "progressive_winbell_1", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_progressive_winbell_2", "progressive_winbell_2", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_progressive_winbell_3", "progressive_winbell_3", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_progressive_winbell_4", "progressive_winbell_4", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_progressive_winbell_5", "progressive_winbell_5", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_progressive_winbell_6", "progressive_winbell_6", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_REELSTOP", "REELSTOP", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rollup", "rollup", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rollupSnap", "rollupSnap", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rs1", "rs1", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rs2", "rs2", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rs3", "rs3", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rs4", "rs4", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rs5", "rs5", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rs6", "rs6", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_rs7", "rs7", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_scat1", "scat1", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_scat2", "scat2", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_scat3", "scat3", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_scat4", "scat4", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_scat5", "scat5", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Sevens_hit1", "Sevens_hit1", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Sevens_hit2", "Sevens_hit2", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Sevens_hit3", "Sevens_hit3", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Sevens_hit4", "Sevens_hit4", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Sevens_hit5", "Sevens_hit5", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_SevenxPay", "SevenxPay", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_Triple_Jackpot", "Triple_Jackpot", AssetData.AssetType.Audio));
-			config.AddFileToLoad( new AssetData("SND_wind_up_7sec", "wind_up_7sec", AssetData.AssetType.Audio));	
+			config.AddFileToLoad( new AssetData("SND_another_chance_vox", "another_chance_vox", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Bell", "Bell", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Blazing_7s_2", "Blazing_7s_2", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_bonus_trigger_hot_shot", "bonus_trigger_hot_shot", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Diamond_Line_2", "Diamond_Line_2", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Double_Jackpot_2", "Double_Jackpot_2", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_explosion", "explosion", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_explosion_sfx", "explosion_sfx", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_gig_ant1", "gig_ant1", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_gig_ant2", "gig_ant2", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_gig_ant3", "gig_ant3", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_gig_reelspin", "gig_reelspin", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_gig_stop", "gig_stop", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_introj", "introj", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_loopj", "loopj", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_outro", "outro", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_HSP_SLOT_INTRO", "HSP_SLOT_INTRO", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_paytable_up5", "paytable_up5", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_progressive_winbell_1", "progressive_winbell_1", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_progressive_winbell_2", "progressive_winbell_2", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_progressive_winbell_3", "progressive_winbell_3", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_progressive_winbell_4", "progressive_winbell_4", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_progressive_winbell_5", "progressive_winbell_5", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_progressive_winbell_6", "progressive_winbell_6", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_REELSTOP", "REELSTOP", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rollup", "rollup", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rollupSnap", "rollupSnap", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rs1", "rs1", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rs2", "rs2", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rs3", "rs3", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rs4", "rs4", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rs5", "rs5", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rs6", "rs6", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_rs7", "rs7", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_scat1", "scat1", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_scat2", "scat2", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_scat3", "scat3", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_scat4", "scat4", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_scat5", "scat5", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Sevens_hit1", "Sevens_hit1", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Sevens_hit2", "Sevens_hit2", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Sevens_hit3", "Sevens_hit3", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Sevens_hit4", "Sevens_hit4", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Sevens_hit5", "Sevens_hit5", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_SevenxPay", "SevenxPay", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_Triple_Jackpot", "Triple_Jackpot", AssetType.Audio));
+			config.AddFileToLoad( new AssetData("SND_wind_up_7sec", "wind_up_7sec", AssetType.Audio));	
 			
 			
 			// The config only takes effect once it is in assetConfigs. Because

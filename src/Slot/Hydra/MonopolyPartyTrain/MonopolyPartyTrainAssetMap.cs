@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RENNOTIA.Foundation.Asset;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 {

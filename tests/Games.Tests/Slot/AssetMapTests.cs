@@ -1,0 +1,162 @@
+using System;
+using System.IO;
+using System.Linq;
+using Host;
+using RENNOTIA.Foundation;
+using RENNOTIA.Foundation.Slot.Hydra;
+using RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive;
+using RENNOTIA.Foundation.Slot.Hydra.Colossal.Jackpot;
+using RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe;
+using RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe;
+using RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive;
+using RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain;
+using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
+using UnityEngine;
+using Xunit;
+
+namespace Games.Tests
+{
+    public class AssetMapTests : World
+    {
+        private static T Load<T>(Func<Atlas, T> create) where T : AssetMap
+        {
+            T map = create(new Atlas(2048, 1536));
+            map.Load();
+            Assert.DoesNotContain(StandIn.Log, entry => entry.Key == LogType.Error);
+            return map;
+        }
+
+        private static void AssertPlays(PhantomSample sample)
+        {
+            sample.Play();
+            Assert.True(sample.IsPlaying());
+        }
+
+        [Fact]
+        public void HydraBaseMapGivesTheSharedBoxesSoundsAndCoinSpray()
+        {
+            HydraBaseAssetMap map = Load(atlas => new HydraBaseAssetMap(atlas));
+
+            Assert.Equal("ColoredBox", map.pTexture_coloredBox.name);
+            Assert.Equal(64f / 2048, map.pTexture_coloredBox.w);
+            AssertPlays(map.pSample_reelstop);
+            Assert.NotNull(map.pParticle_CoinSpray);
+        }
+
+        [Fact]
+        public void LuckyTreeMapGivesItsPickemArtCoordsAndSounds()
+        {
+            LuckyTreeHDAssetMap map = Load(atlas => new LuckyTreeHDAssetMap(atlas));
+
+            Assert.Equal("BO_BtnBack", map.pTexture_BO_BtnBack.name);
+            Assert.Equal(0.25f, map.coordLoader.GetMidPoint(12).x, 3);
+            AssertPlays(map.pSample_big_winner);
+        }
+
+        [Fact]
+        public void MonopolyPartyTrainMapPlacesItsReelPlateAndReelClips()
+        {
+            MonopolyPartyTrainAssetMap map = Load(atlas => new MonopolyPartyTrainAssetMap(atlas));
+
+            PhantomSprite plate = map.GetStaticReelPlate(0);
+            Assert.Equal(0.05f, plate.GetMidPosition().x, 3);
+            Assert.Equal(map.GetClipRectForReel(1).y, map.GetClipRectForReel(1).y);
+            AssertPlays(map.GetReelStopSample());
+            Assert.NotNull(map.GetMonopolyMathLoader());
+        }
+
+        [Fact]
+        public void WildShootoutMapGivesItsBackgroundAndGunshot()
+        {
+            WildShootoutAssetMapHD map = Load(atlas => new WildShootoutAssetMapHD(atlas));
+
+            Assert.Equal("Background", map.pTexture_Background.name);
+            AssertPlays(map.pSample_WILD_GUNSHOT);
+        }
+
+        [Fact]
+        public void HotShotMapSwapsTheHelpButtonArtAndLeavesMouseOversOut()
+        {
+            HotShotProgressiveAssetMap map = Load(atlas => new HotShotProgressiveAssetMap(atlas));
+
+            Assert.Equal("GameInfo_2", map.pTextures_HelpButton[0].name);
+            Assert.Equal("GameInfo_1", map.pTextures_HelpButton[3].name);
+            Assert.Null(map.pTextures_HelpButton[1]);
+            Assert.Equal("HelpScreen_01", map.pTextures_HelpScreen[0].name);
+        }
+
+        [Fact]
+        public void BlazingSevensMapGivesItsPaylineAndReelStopSounds()
+        {
+            BlazingSevensHotShotProgressiveAssetMap map = Load(atlas => new BlazingSevensHotShotProgressiveAssetMap(atlas));
+
+            Assert.Equal("PayLineDiamond", map.pTexture_DiamondPayline.name);
+            AssertPlays(map.pSamples_rs[6]);
+        }
+
+        [Fact]
+        public void ColossalJackpotsMapGivesItsMeterFontAndCoords()
+        {
+            HydraColossalJackpotsGraphicsAssetMap map = Load(atlas => new HydraColossalJackpotsGraphicsAssetMap(atlas));
+
+            Assert.Equal("BigWinMeter", map.pTexture_BigWinMeter.name);
+            Assert.NotNull(map.pFont_Meter);
+            Assert.Equal(0.3f, map.coordLoader_HydraColossalJackpots.GetRect(3).x, 3);
+        }
+
+        [Fact]
+        public void GPlusDeluxeCommonMapSpansItsReelsFromTheCoords()
+        {
+            HydraGPlusDeluxeFinalAssetMap map = Load(atlas => new HydraGPlusDeluxeFinalAssetMap(atlas));
+
+            Assert.Equal(0.3f, map.GetRectForReel(0).x, 3);
+            Assert.Equal(0.5f, map.GetRectForAllReels().w, 3);
+            Assert.Equal(1f, map.GetRectForReel(5).w);
+            Assert.NotNull(map.GetTallyFontSprite());
+        }
+
+        [Fact]
+        public void GPlusDeluxeBrandedMapPlacesItsAwardAndPlaysBonusHits()
+        {
+            HydraGPlusDeluxeBrandedAssetMap map = Load(atlas => new HydraGPlusDeluxeBrandedAssetMap(atlas));
+
+            map.PlayFSAwarded(12, PhantomUtil.PhantomGetTimeMS());
+            Assert.Equal(0.05f, map.GetNumberFreeSpinsFont().GetMidPosition().x, 3);
+            map.PlayBonusHit(4);
+            Assert.True(map.pSamples_BonusTrigger[4].IsPlaying());
+        }
+
+        [Fact]
+        public void GPlusDeluxeSoundMapFillsItsStingerSlots()
+        {
+            HydraGPlusDeluxeSoundAssetMap map = Load(atlas => new HydraGPlusDeluxeSoundAssetMap(atlas, "DragonsFireSounds.unity3d"));
+
+            Assert.Null(map.pSamples_Stinger[0]);
+            AssertPlays(map.pSamples_Stinger[9]);
+            AssertPlays(map.pSamples_Bangup[15]);
+        }
+
+        [Fact]
+        public void NameMissingFromABundleIsReported()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string bundle = Path.Combine(folder, "HydraBase.unity3d");
+            Directory.CreateDirectory(bundle);
+            string source = Path.Combine(Project.StreamingAssets, "HydraBase.unity3d");
+            File.WriteAllText(Path.Combine(bundle, "Alpha1.json"), File.ReadAllText(Path.Combine(source, "Alpha1.json")).Replace("ColoredBox", "Other"));
+            File.WriteAllLines(Path.Combine(bundle, "manifest.txt"), File.ReadAllLines(Path.Combine(source, "manifest.txt")).Where(line => !line.StartsWith("reelstop")));
+            StandIn.StreamingAssetsPath = folder;
+
+            HydraBaseAssetMap map = new HydraBaseAssetMap(new Atlas(2048, 1536));
+            map.Load();
+
+            Assert.Null(map.pTexture_coloredBox);
+            Assert.Null(map.pSample_reelstop);
+            Assert.NotNull(map.pTexture_whiteBox);
+            string[] errors = StandIn.Log.Where(entry => entry.Key == LogType.Error).Select(entry => entry.Value).ToArray();
+            Assert.Contains("Asset reelstop is not in HydraBase.unity3d", errors);
+            Assert.Contains("HydraBaseAssetMap has no texture ColoredBox", errors);
+        }
+    }
+}
