@@ -79,8 +79,8 @@ public class DragonsOverNanjingHDAssetMap : AssetMap
 
         AssetConfig assetConfigFromBundle = new AssetConfig("DragonsOverNanjingHD.unity3d");
 
-        AssetMapHelper.AddJsonFilesToAssetConfig(assetConfigFromBundle, "Alpha", RenderType.Alpha);
-        AssetMapHelper.AddJsonFilesToAssetConfig(assetConfigFromBundle, "NonAlpha", RenderType.Alpha);
+        AssetMapHelper.AddJsonFilesToAssetConfig(assetConfigFromBundle, "Alpha", 1);
+        AssetMapHelper.AddJsonFilesToAssetConfig(assetConfigFromBundle, "NonAlpha", 1);
 
         assetConfigFromBundle.AddFileToLoad(new JsonAssetData("Fonts1"));
 

@@ -302,7 +302,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpin
 			// Both loaders need their text files listed in InitAssetConfigs. mathLoader_CS holds
 			// the data CashSpinMathClass reads.
 			coordLoader_CS = GetCoordLoader("CashSpinUNITYScreenCoords");
-			mathLoader_CS = GetMathLoader("CashSpin90Percent");
+			mathLoader_CS = GetMathLoader("CashSpin90Percent", false, false);
 		}
 	}
 }
