@@ -171,10 +171,6 @@ namespace UnityEngine
 
             cloneRoot.m_IsAsset = StandIn.s_BuildingAssets;
             cloneRoot.transform.SetParent(parent, false);
-            if (parent == null)
-            {
-                StandIn.AddRoot(cloneRoot);
-            }
             cloneRoot.AwakeTree();
             return map[original];
         }
