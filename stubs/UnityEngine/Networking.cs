@@ -67,11 +67,6 @@ namespace UnityEngine.Networking
         public string error { get; private set; }
         public Result result { get; private set; }
 
-        public bool isDone
-        {
-            get { return result != Result.InProgress; }
-        }
-
         public static UnityWebRequest Get(string uri)
         {
             return new UnityWebRequest(uri, "GET", null);

@@ -112,11 +112,6 @@ namespace UnityEngine
     {
         internal static System.Random s_Random = new System.Random();
 
-        public static void InitState(int seed)
-        {
-            s_Random = new System.Random(seed);
-        }
-
         public static float value
         {
             get { return (float)s_Random.NextDouble(); }
@@ -143,16 +138,6 @@ namespace UnityEngine
         public static float Max(float a, float b)
         {
             return a > b ? a : b;
-        }
-
-        public static float Clamp01(float value)
-        {
-            return value < 0 ? 0 : (value > 1 ? 1 : value);
-        }
-
-        public static float Lerp(float a, float b, float t)
-        {
-            return a + (b - a) * Clamp01(t);
         }
 
         public static int FloorToInt(float f)

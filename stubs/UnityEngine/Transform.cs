@@ -11,14 +11,12 @@ namespace UnityEngine
         [NonSerialized] internal Transform m_Parent;
         [NonSerialized] internal List<Transform> m_Children = new List<Transform>();
         [SerializeField] private Vector3 m_LocalPosition;
-        [SerializeField] private Vector3 m_LocalScale = new Vector3(1, 1, 1);
 
         internal void CopyTreeFrom(Transform other)
         {
             m_Parent = other.m_Parent;
             m_Children = other.m_Children;
             m_LocalPosition = other.m_LocalPosition;
-            m_LocalScale = other.m_LocalScale;
             foreach (Transform child in m_Children)
             {
                 child.m_Parent = this;
@@ -57,12 +55,6 @@ namespace UnityEngine
             set { m_LocalPosition = m_Parent == null ? value : value - m_Parent.position; }
         }
 
-        public Vector3 localScale
-        {
-            get { return m_LocalScale; }
-            set { m_LocalScale = value; }
-        }
-
         public void SetParent(Transform parent)
         {
             SetParent(parent, true);
@@ -89,20 +81,6 @@ namespace UnityEngine
             {
                 position = world;
             }
-        }
-
-        public void SetAsLastSibling()
-        {
-            if (m_Parent != null)
-            {
-                m_Parent.m_Children.Remove(this);
-                m_Parent.m_Children.Add(this);
-            }
-        }
-
-        public int GetSiblingIndex()
-        {
-            return m_Parent == null ? 0 : m_Parent.m_Children.IndexOf(this);
         }
 
         public Transform GetChild(int index)

@@ -21,11 +21,6 @@ namespace UnityEngine
             get { return new Vector2(0, 0); }
         }
 
-        public static Vector2 one
-        {
-            get { return new Vector2(1, 1); }
-        }
-
         public static Vector2 operator +(Vector2 a, Vector2 b)
         {
             return new Vector2(a.x + b.x, a.y + b.y);
@@ -153,11 +148,6 @@ namespace UnityEngine
         public static Color white
         {
             get { return new Color(1, 1, 1, 1); }
-        }
-
-        public static Color clear
-        {
-            get { return new Color(0, 0, 0, 0); }
         }
 
         public static bool operator ==(Color x, Color y)
