@@ -133,7 +133,7 @@ namespace Host
             return widget;
         }
 
-        private static GameObject Ui(string name, Transform parent, params Type[] components)
+        internal static GameObject Ui(string name, Transform parent, params Type[] components)
         {
             GameObject go = new GameObject(name, typeof(RectTransform));
             foreach (Type type in components)

@@ -20,6 +20,7 @@ namespace Host
             StandIn.RegisterScene(STARTUP, BuildStartup);
             StandIn.RegisterResource("Prefabs/Play4FunBackground",
                 StandIn.BuildAsset(() => new GameObject("Play4FunBackground", typeof(RectTransform), typeof(Image))));
+            P4FPrefabs.Register();
         }
 
         /// <summary>

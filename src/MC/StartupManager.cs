@@ -68,6 +68,20 @@ namespace RENNOTIA.Foundation.MC
         {
             // The asset address may be given relative to the game server's
             CasinoInfo.AssetDataUrl = new Uri(new Uri(startupInfo.serverUrl), login.assetDataUrl).AbsoluteUri;
+            CasinoInfo.AccountLinkingCredits = login.accountLinkingCredits;
+            CasinoInfo.SettingsLoyaltyText = login.settingsLoyaltyText;
+            CasinoInfo.HeaderAccountLink = login.headerAccountLink;
+            CasinoInfo.SubheaderAccountLink = login.subheaderAccountLink;
+            CasinoInfo.UsernameFieldName = login.usernameFieldName;
+            CasinoInfo.PasswordFieldName = login.passwordFieldName;
+            CasinoInfo.HeaderAccountInfo = login.headerAccountInfo;
+            CasinoInfo.LoyaltyLinkingEnabled = login.loyaltyLinkingEnabled;
+            CasinoInfo.LoyaltyEarningsToggle = login.loyaltyEarningsToggle;
+            CasinoInfo.LoyaltyEarningsNagToggle = login.loyaltyEarningsNagToggle;
+            CasinoInfo.LoyaltyLinkNagModalThreshold = login.loyaltyLinkNagModalThreshold;
+            CasinoInfo.LoyaltyLinkNagText = login.loyaltyLinkNagText;
+            CasinoInfo.LoyaltyPointsEarningNagThreshold = login.loyaltyPointsEarningNagThreshold;
+            CasinoInfo.LoyaltyPointsEarningNagText = login.loyaltyPointsEarningNagText;
             PlayerInfo.Level = login.level;
             PlayerInfo.Credits = login.credits;
             SceneManager.LoadScene(LOBBY_SCENE);

@@ -38,6 +38,8 @@ namespace Games.Tests
             Assert.Equal(7, PlayerInfo.Level);
             Assert.Equal(12345, PlayerInfo.Credits);
             Assert.Equal(server.BaseUrl + "assets", CasinoInfo.AssetDataUrl);
+            Assert.True(LoyaltyLinkInfo.IsLoyaltyEarningsNagEnabled);
+            Assert.Equal("Link now", LoyaltyLinkInfo.LoyaltyLinkNagText);
             Assert.Equal("Lobby", StandIn.ActiveScene);
         }
     }
