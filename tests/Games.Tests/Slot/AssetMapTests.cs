@@ -7,10 +7,14 @@ using RENNOTIA.Foundation.Slot.Hydra;
 using RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive;
 using RENNOTIA.Foundation.Slot.Hydra.Colossal.Jackpot;
 using RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe;
+using RENNOTIA.Foundation.Slot.Hydra.GPlus.FiveByThree.SuperMultiPay;
 using RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe;
 using RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive;
 using RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain;
 using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpin;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpinHD;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
 using UnityEngine;
 using Xunit;
@@ -135,6 +139,50 @@ namespace Games.Tests
             Assert.Null(map.pSamples_Stinger[0]);
             AssertPlays(map.pSamples_Stinger[9]);
             AssertPlays(map.pSamples_Bangup[15]);
+        }
+
+        [Fact]
+        public void CashSpinMapGivesItsBordersCardSymbolsAndReelSpins()
+        {
+            CashSpinAssetMap map = Load(atlas => new CashSpinAssetMap(atlas));
+
+            Assert.Equal("BottomBG", map.pTextures_ReelplateBorders[2].name);
+            Assert.Equal("SpinTheWheelText", map.pTexture_PressSpinButtonText.name);
+            Assert.Equal("AceSymbol", map.pAnims_Main[5].GetCurrentTexture().name);
+            AssertPlays(map.pSamples_BSReelSpins[2]);
+        }
+
+        [Fact]
+        public void CashSpinHDMapPairsItsPaychartArtWithTheCoords()
+        {
+            CashSpinHDAssetMap map = Load(atlas => new CashSpinHDAssetMap(atlas));
+
+            Assert.Equal("WheelPays", map.pList_PayChartTextures[0][4].name);
+            Assert.Equal(0.1f, map.pList_PayChart_Rects[0][4].x, 3);
+            Assert.Equal(0.3f, map.pList_PayChart_Rects[0][4].y, 3);
+            AssertPlays(map.pSamples_MoneyBagAnticipations[2]);
+        }
+
+        [Fact]
+        public void CashWaveMapAnimatesTheFreeWildWithItsOwnFrames()
+        {
+            CashWaveAssetMap map = Load(atlas => new CashWaveAssetMap(atlas));
+
+            map.pAnims_FreeSymbols[0].StartAnimation(PhantomUtil.PhantomGetTimeMS());
+            Assert.Equal("FSWildSymboAnim_1", map.pAnims_FreeSymbols[0].GetCurrentTexture().name);
+            Assert.Equal("BottomBackground", map.pTextures_ReelplateBorders[2].name);
+            AssertPlays(map.pSamples_StoryboardMusic[9]);
+        }
+
+        [Fact]
+        public void SuperMultiPayMapGivesItsMenuTransfersAndReelSpins()
+        {
+            HydraSuperMultiPayAssetMap map = Load(atlas => new HydraSuperMultiPayAssetMap(atlas));
+
+            Assert.Equal("MenuGrey", map.pTextures_Menu[3].name);
+            Assert.Null(map.pTextures_Menu[1]);
+            Assert.Equal("Transfer3High_17", map.pTileMap_Transfer3High.GetTile(16).name);
+            AssertPlays(map.pSample_grp3_reelspin[8]);
         }
 
         [Fact]

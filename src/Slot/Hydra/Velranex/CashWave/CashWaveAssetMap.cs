@@ -1,5 +1,4 @@
 using UnityEngine;
-using Data;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave
 {
@@ -209,7 +208,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave
 				}
 
 			pAnims_MainSymbols[0 ] = new AnimatingTileMap(pTileMap_MainSymbolSet, pTileMap_MainWildSymbolAnim, 0, 0, 30, _STANDARD_FRAMERATE);
-			pAnims_FreeSymbols[0 ] = new AnimatingTileMap(pTileMap_FreeSymbolSet, pTileMap_MainWildSymbolAnim, 0, 0, 29, _STANDARD_FRAMERATE);
+			pAnims_FreeSymbols[0 ] = new AnimatingTileMap(pTileMap_FreeSymbolSet, pTileMap_FreeWildSymbolAnim, 0, 0, 29, _STANDARD_FRAMERATE);
 			
 			pAnims_MainSymbols[1] = new AnimatingTileMap(pTileMap_MainSymbolSet, pTileMap_MainGirlSymbolAnim, 1, 0, 22, _STANDARD_FRAMERATE);
 			pAnims_FreeSymbols[1] = new AnimatingTileMap(pTileMap_FreeSymbolSet, pTileMap_FreeGirlSymbolAnim, 1, 0, 23, _STANDARD_FRAMERATE);
