@@ -15,7 +15,12 @@ using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpin;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpinHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWizard;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.DFDC.EightyEightFortunes;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.QuickHitsWRFGF;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.SuperRiseOfRa;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.Titanic;
 using UnityEngine;
 using Xunit;
 
@@ -183,6 +188,65 @@ namespace Games.Tests
             Assert.Null(map.pTextures_Menu[1]);
             Assert.Equal("Transfer3High_17", map.pTileMap_Transfer3High.GetTile(16).name);
             AssertPlays(map.pSample_grp3_reelspin[8]);
+        }
+
+        [Fact]
+        public void CashWizardMapGivesItsSymbolsChecksAndCelebrationVoices()
+        {
+            CashWizardAssetMap map = Load(atlas => new CashWizardAssetMap(atlas));
+
+            Assert.Equal("CherrySymbol", map.pAnims_Symbols[7].GetCurrentTexture().name);
+            Assert.Equal("OneSpinTwoXCheck", map.pDict_CheckTextures[3].name);
+            AssertPlays(map.pSamples_VO_Celebrations[5]);
+        }
+
+        [Fact]
+        public void EightyEightFortunesMapGivesItsMetersSymbolsAndBangups()
+        {
+            EightyEightFortunesAssetMap map = Load(atlas => new EightyEightFortunesAssetMap(atlas));
+
+            Assert.Equal("ProgressiveMeter_04", map.pTextures_ProgressiveMeters[0].name);
+            Assert.Equal("Ace", map.pAnimTilemap_Main[6].GetCurrentTexture().name);
+            AssertPlays(map.pSamples_Bangups[14]);
+        }
+
+        [Fact]
+        public void QuickHitsMapGivesItsPickemArtAndReelSpins()
+        {
+            QuickHitsWRFGFAssetMap map = Load(atlas => new QuickHitsWRFGFAssetMap(atlas));
+
+            Assert.Equal("button1_1", map.pPickemQuestionTexture.name);
+            Assert.Equal("2xCheck_1", map.pPickemCheckMark.name);
+            AssertPlays(map.pSamples_reelSpins[3]);
+        }
+
+        [Fact]
+        public void SuperRiseOfRaMapGivesItsSymbolsMultipliersAndBangups()
+        {
+            SuperRiseOfRaAssetMap map = Load(atlas => new SuperRiseOfRaAssetMap(atlas));
+
+            Assert.Equal("BonusSymbol", map.pAnims_Symbols[15].GetCurrentTexture().name);
+            Assert.Null(map.pAnims_Symbols[21]);
+            Assert.Equal("1x", map.pTileMapFSMultiplier.GetTile(1).name);
+            AssertPlays(map.pSamples_BangUp[8]);
+        }
+
+        [Fact]
+        public void TitanicSoundMapSharesOneStingerAndGivesItsScratches()
+        {
+            TitanicSoundAssetMap map = Load(atlas => new TitanicSoundAssetMap(atlas));
+
+            Assert.Same(map.pSamples_Stingers[0], map.pSamples_Stingers[8]);
+            AssertPlays(map.pSamples_Stingers[8]);
+            AssertPlays(map.pSamples_TI_Draw_ScratchSounds[3]);
+        }
+
+        [Fact]
+        public void PaylineConfigIsReadLineByLineAsItsTextGivesIt()
+        {
+            PaylineConfigData config = new PaylineConfigData("1 1 1 1 1\r\n\r\n0 1 2 1 0\n");
+
+            Assert.Equal(new[] { new[] { 1, 1, 1, 1, 1 }, new[] { 0, 1, 2, 1, 0 } }, config.GetPaylines());
         }
 
         [Fact]

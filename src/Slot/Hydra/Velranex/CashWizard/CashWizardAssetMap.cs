@@ -1,10 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using PhantomEngine;
-using RENNOTIA.Foundation.Slot.Enum;
-using RENNOTIA.Foundation.Slot.Json;
-using RENNOTIA.Foundation.Localization;
 using Object = UnityEngine.Object;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWizard
