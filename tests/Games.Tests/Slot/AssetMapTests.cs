@@ -4,10 +4,14 @@ using System.Linq;
 using Host;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot.Hydra;
+using RENNOTIA.Foundation.Slot.Hydra.BladeHD.DragonsOverNanjingHD;
+using RENNOTIA.Foundation.Slot.Hydra.BladeHD.KronosFatherOfZeusHD;
 using RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive;
 using RENNOTIA.Foundation.Slot.Hydra.Colossal.Jackpot;
+using RENNOTIA.Foundation.Slot.Hydra.ColossalHD;
 using RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe;
 using RENNOTIA.Foundation.Slot.Hydra.GPlus.FiveByThree.SuperMultiPay;
+using RENNOTIA.Foundation.Slot.Hydra.GPlus.FiveByThree.SuperMultiPayHD;
 using RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe;
 using RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive;
 using RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain;
@@ -239,6 +243,52 @@ namespace Games.Tests
             Assert.Same(map.pSamples_Stingers[0], map.pSamples_Stingers[8]);
             AssertPlays(map.pSamples_Stingers[8]);
             AssertPlays(map.pSamples_TI_Draw_ScratchSounds[3]);
+        }
+
+        [Fact]
+        public void KronosMapGivesItsSymbolsShadowsAndFlaggedSounds()
+        {
+            KronosFatherOfZeusHDAssetMap map = Load(atlas => new KronosFatherOfZeusHDAssetMap(atlas));
+
+            Assert.Equal("BG_Sym_Pegasus", map.pAnims_MainSymbols[8].GetCurrentTexture().name);
+            Assert.Null(map.pAnims_MainSymbols[9]);
+            Assert.Equal("BG_Sym_BonusTrigger_Shadow", map.pTexture_SymShadows[10].name);
+            Assert.True(map.pSamples_LiquidStingers[20].bUseNewSoundFunctionality);
+            AssertPlays(map.pSamples_BW_Words[0]);
+        }
+
+        [Fact]
+        public void DragonsOverNanjingMapGivesItsGlowsMiniSymbolsAndDragons()
+        {
+            DragonsOverNanjingHDAssetMap map = Load(atlas => new DragonsOverNanjingHDAssetMap(atlas));
+
+            Assert.Equal("SYM_XX_Dragonglow_Aqua", map.pTexture_SYM_Overlay_Dragonglows[4].name);
+            Assert.Equal("SYM_XX_MiniBonus", map.pAnim_WS_MiniSymbols[15].GetCurrentTexture().name);
+            Assert.Equal("SCATTERPAYws", map.pTilemap_WS_miniReelTextTextures.GetTile(2).name);
+            Assert.NotNull(map.aeComp_Dragon_FlyIn[5]);
+            Assert.True(map.pSample_FS_Bonus_Trigs[2].bUseNewSoundFunctionality);
+        }
+
+        [Fact]
+        public void ColossalSoundMapGivesItsReelSpinsAndBangups()
+        {
+            HydraColossalSoundAssetMapHD map = Load(atlas => new HydraColossalSoundAssetMapHD(atlas));
+
+            Assert.Same(map.pSample_ReelSpin9, map.pSample_ReelSpinSamples[8]);
+            AssertPlays(map.pSample_ReelSpinSamples[8]);
+            Assert.Null(map.pSamples_Stinger[0]);
+            AssertPlays(map.pSamples_Bangup[15]);
+        }
+
+        [Fact]
+        public void SuperMultiPayHDMapGivesItsReelFramesFontsAndReelSpins()
+        {
+            HydraSuperMultiPayHDAssetMap map = Load(atlas => new HydraSuperMultiPayHDAssetMap(atlas));
+
+            Assert.Equal("LargeReelFrameFS", map.pTexture_LargeFSReelFrame.name);
+            Assert.NotNull(map.pFont_BigWinRollup);
+            Assert.NotNull(map.pPart_CoinSprayAlt);
+            AssertPlays(map.pSample_grp2_reelspin[8]);
         }
 
         [Fact]
