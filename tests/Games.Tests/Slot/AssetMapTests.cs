@@ -14,8 +14,13 @@ using RENNOTIA.Foundation.Slot.Hydra.GPlus.FiveByThree.SuperMultiPay;
 using RENNOTIA.Foundation.Slot.Hydra.GPlus.FiveByThree.SuperMultiPayHD;
 using RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe;
 using RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive;
+using RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel;
 using RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain;
+using RENNOTIA.Foundation.Slot.Hydra.MonopolyWheelLuxuryDiamonds;
+using RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD.RainforestDream;
 using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
+using RENNOTIA.Foundation.Slot.Hydra.ReelEmIn2CatchTheBigOne;
+using RENNOTIA.Foundation.Slot.Hydra.TwinFireHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpin;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpinHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave;
@@ -267,6 +272,67 @@ namespace Games.Tests
             Assert.Equal("SCATTERPAYws", map.pTilemap_WS_miniReelTextTextures.GetTile(2).name);
             Assert.NotNull(map.aeComp_Dragon_FlyIn[5]);
             Assert.True(map.pSample_FS_Bonus_Trigs[2].bUseNewSoundFunctionality);
+        }
+
+        [Fact]
+        public void MonopolyBigMoneyReelMapPlacesItsInfoTextAndWheelIntroFromTheCoords()
+        {
+            MonopolyBigMoneyReelAssetMap map = Load(atlas => new MonopolyBigMoneyReelAssetMap(atlas));
+
+            Assert.Equal(0.65f, map.pSprite_InfoText_GO.GetMidPosition().x, 3);
+            Assert.Equal(0.45f, map.pSprite_InfoText_GO.GetMidPosition().y, 3);
+            Assert.Equal(0.5f, map.pPoints_WheelIntroText[1][0].x, 3);
+            Assert.Equal(0.6f, map.pPoints_WheelIntroText[1][1].x, 3);
+            Assert.True(map.pSamples_GoTrigger[4].bUseNewSoundFunctionality);
+        }
+
+        [Fact]
+        public void MonopolyWheelMapGivesItsSymbolsPropertiesAndMechanicalReels()
+        {
+            MonopolyWheelLuxuryDiamondsAssetMap map = Load(atlas => new MonopolyWheelLuxuryDiamondsAssetMap(atlas));
+
+            Assert.Equal("SymbolBBonus", map.pAnims_Symbols[7].GetCurrentTexture().name);
+            Assert.Equal("PropertyNewYorkAve", map.pDict_PropertyTitleTextures[22].name);
+            Assert.Equal("Seam08", map.pList_SeamOptions[7].name);
+            Assert.NotNull(map.pAEComps_ReelOverlays[2][21][0]);
+            AssertPlays(map.pDict_WheelPickEndCues[3][3]);
+        }
+
+        [Fact]
+        public void RainforestDreamMapGivesItsBaseSymbols()
+        {
+            RainforestDreamAssetMap map = Load(atlas => new RainforestDreamAssetMap(atlas));
+
+            Assert.Equal("BGSymE", map.pAnims_BaseSymbols[9].GetCurrentTexture().name);
+            Assert.Equal("BGSymFullWild3", map.pAnims_BaseSymbols[3].GetCurrentTexture().name);
+            Assert.Equal("FGWildLockFrame", map.pTexture_Vines.name);
+            Assert.NotNull(map.pAEComp_FGTransOutExit);
+        }
+
+        [Fact]
+        public void ReelEmIn2MapIndexesItsFishByCatchAndGivesItsMechanicalReels()
+        {
+            ReelEmIn2AssetMap map = Load(atlas => new ReelEmIn2AssetMap(atlas));
+
+            Assert.Equal("Walleye_Small", map.pTextures_NewspaperPictures[(int)aniTypes.WALLEYE].name);
+            Assert.NotNull(map.pAEComp_FishAward[(int)aniTypes.BOOT]);
+            Assert.Null(map.pAEComp_FishBite[(int)aniTypes.BOOT]);
+            Assert.Equal("Seam0 1", map.pList_SeamOptions[0].name);
+            Assert.Equal(22, map.pAEComp_MechOverlays[0].Length);
+            AssertPlays(map.pSamples_ReelStops[2]);
+        }
+
+        [Fact]
+        public void TwinFireMapReadsItsPaylinesAndGivesItsMiniReelSymbols()
+        {
+            TwinFireHDAssetMap map = Load(atlas => new TwinFireHDAssetMap(atlas));
+
+            Assert.Equal(25, map.pPaylines_Main.GetPaylines().Length);
+            Assert.Equal(new[] { 0, 1, 2, 1, 0 }, map.pPaylines_Main.GetPaylines()[3]);
+            Assert.Equal(new[] { 1, 1, 1 }, map.pPaylines_Mini.GetPaylines()[0]);
+            Assert.Equal("miniReel_tripleJackpot_Sym_AA_trplJackpot", map.pAnims_BaseSymbols[45].GetCurrentTexture().name);
+            Assert.Null(map.pAnims_BaseSymbols[6]);
+            AssertPlays(map.pSamples_TF_HS_Vox[4]);
         }
 
         [Fact]

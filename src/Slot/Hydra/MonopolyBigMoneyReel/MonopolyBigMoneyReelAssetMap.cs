@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using RENNOTIA.Phantom;
-using RENNOTIA.Phantom.Helpers;
-using RENNOTIA.Phantom.AssetMaps;
-using RENNOTIA.Phantom.AssetMaps.AssetClasses;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
 {

@@ -1,7 +1,6 @@
 using RENNOTIA.Foundation.Slot.Hydra.TwinFireHD;
 using UnityEngine;
 using UnityEngine.UI;
-using SimpleJSON;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.TwinFireHD
 {
