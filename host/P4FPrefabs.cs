@@ -9,8 +9,8 @@ using UnityEngine.UI;
 namespace Host
 {
     /// <summary>
-    /// The Play4Fun prefabs that the code loads by path: the loyalty modals, the default modal and
-    /// the buy-credits screen, each with the objects its code uses. Buttons are wired and private
+    /// The Play4Fun prefabs that the code loads by path: the loyalty modals, the default modal, the
+    /// buy-credits screen and the splash screen, each with the objects its code uses. Buttons are wired and private
     /// serialized fields set here, as the editor's inspector holds them.
     /// </summary>
     public static class P4FPrefabs
@@ -51,6 +51,7 @@ namespace Host
                 template.SetActive(false);
             });
             Prefab("Prefabs/Play4FunBuyCredits", BuildBuyCredits);
+            Prefab("Prefabs/SplashScreen", root => root.AddComponent<Image>());
         }
 
         private static void BuildInfoModal(GameObject root)
@@ -103,7 +104,7 @@ namespace Host
             }));
         }
 
-        private static GameObject Button(string name, Transform parent, UnityAction onClick)
+        internal static GameObject Button(string name, Transform parent, UnityAction onClick)
         {
             GameObject button = Ui(name, parent, typeof(Image), typeof(Button));
             if (onClick != null)
@@ -114,7 +115,7 @@ namespace Host
         }
 
         /// <summary>A private [SerializeField], as the inspector sets it.</summary>
-        private static void SetSerialized(object target, string field, object value)
+        internal static void SetSerialized(object target, string field, object value)
         {
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
         }

@@ -104,12 +104,19 @@ namespace Host
             }
         }
 
-        /// <summary>A frame, frames until no web request is waiting, and one more.</summary>
+        /// <summary>
+        /// A frame, then frames until no web request is waiting, and one more, again while that
+        /// frame sent one (as a newly loaded scene does when it starts).
+        /// </summary>
         private static void RunUntilIdle()
         {
             StandIn.RunFrame();
-            StandIn.RunUntil(() => !StandIn.RequestsPending, IDLE_FRAMES);
-            StandIn.RunFrame();
+            do
+            {
+                StandIn.RunUntil(() => !StandIn.RequestsPending, IDLE_FRAMES);
+                StandIn.RunFrame();
+            }
+            while (StandIn.RequestsPending);
         }
 
         /// <summary>

@@ -18,20 +18,21 @@ namespace Host
         public static void Register()
         {
             StandIn.RegisterScene(STARTUP, BuildStartup);
+            StandIn.RegisterScene(LobbyScene.NAME, LobbyScene.Build);
             StandIn.RegisterResource("Prefabs/Play4FunBackground",
                 StandIn.BuildAsset(() => new GameObject("Play4FunBackground", typeof(RectTransform), typeof(Image))));
             P4FPrefabs.Register();
         }
 
         /// <summary>
-        /// The first scene: the object that receives the native layer's startup message and starts
-        /// the app, and the MC screens.
+        /// The first scene: the object that receives the native layer's startup message, the one
+        /// that starts the app, and the MC screens. The startup manager has an object of its own, for
+        /// the first stays across scene loads, while a return to this scene starts the app again.
         /// </summary>
         public static void BuildStartup()
         {
-            GameObject startup = new GameObject("StartupObject");
-            startup.AddComponent<NativeStartupHelper>();
-            startup.AddComponent<StartupManager>();
+            new GameObject("StartupObject").AddComponent<NativeStartupHelper>();
+            new GameObject("StartupManager").AddComponent<StartupManager>();
             McScreens.Build();
         }
     }

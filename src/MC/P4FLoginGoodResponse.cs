@@ -10,6 +10,13 @@ namespace RENNOTIA.Foundation.MC
     {
         public int level;
         public long credits;
+        [JsonProperty(PropertyName = "xp_level_relative")]
+        public long xpLevelRelative;
+        [JsonProperty(PropertyName = "xp_percentage")]
+        public float xpPercentage;
+        // Milliseconds until the hot offer ends; none when 0
+        [JsonProperty(PropertyName = "hot_offer_time_remaining")]
+        public long hotOfferTimeRemaining;
         [JsonProperty(PropertyName = "asset_data_url")]
         public string assetDataUrl;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using RENNOTIA.Foundation.P4F.Lobby;
 using Solmevio;
 using UnityEngine;
 using UnityEngine.Networking;
@@ -26,7 +27,7 @@ namespace RENNOTIA.Foundation.MC
 
 
         /// <summary>
-        /// Signs in with this install's id, fills CasinoInfo and PlayerInfo and loads the lobby
+        /// Signs in with this install's id, fills CasinoInfo, PlayerInfo and the hot offer and loads the lobby
         /// </summary>
         public static void RunP4FLogin()
         {
@@ -84,6 +85,9 @@ namespace RENNOTIA.Foundation.MC
             CasinoInfo.LoyaltyPointsEarningNagText = login.loyaltyPointsEarningNagText;
             PlayerInfo.Level = login.level;
             PlayerInfo.Credits = login.credits;
+            PlayerInfo.XPLevelRelative = login.xpLevelRelative;
+            PlayerInfo.XpPercentage = login.xpPercentage;
+            HotOfferManager.SetOffer(login.hotOfferTimeRemaining);
             SceneManager.LoadScene(LOBBY_SCENE);
         }
 

@@ -12,5 +12,13 @@ namespace Solmevio
         {
             PerformanceTracking.TrackEvent(success ? "Telemetry: loyalty info shown" : "Telemetry: loyalty info failed: " + errorMessage);
         }
+
+        /// <summary>
+        /// The player entered the room, such as the lobby or a game.
+        /// </summary>
+        public static void UpdateCurrentRoom(string room, GameCategory category)
+        {
+            PerformanceTracking.TrackEvent("Telemetry: room " + room + " (" + category + ")");
+        }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Solmevio;
 using UnityEngine.Networking;
 
@@ -13,6 +15,9 @@ namespace RENNOTIA.Foundation.P4F.Api {
         private const string LOYALTY_DATA_PATH = "p4f/loyalty/data";
         private const string LOYALTY_LINK_PATH = "p4f/loyalty/link";
         private const string STORE_PATH = "p4f/store";
+        private const string GAMES_PATH = "p4f/games";
+        private const string CREDIT_AWARDS_PATH = "p4f/awards";
+        private const string REDEEM_CREDIT_AWARDS_PATH = "p4f/awards/redeem";
 
         // The linked loyalty account's info, as name and value pairs
         public static void LoyaltyData ( Action<ApiLoyaltyDataGoodResponse> onSuccess, Action<BaseError> onError ) {
@@ -28,6 +33,22 @@ namespace RENNOTIA.Foundation.P4F.Api {
         // The credit packs on sale
         public static void CasinoStore ( Action<StoreInfo> onSuccess, Action<BaseError> onError ) {
             Post(STORE_PATH, "", PerformanceTracking.CasinoStoreTransaction, onSuccess, onError);
+        }
+
+        // The lobby's games, in their order
+        public static void CasinoGames ( Action<List<SlotInfo>> onSuccess, Action<BaseError> onError ) {
+            Post(GAMES_PATH, "", PerformanceTracking.CasinoGamesTransaction, onSuccess, onError);
+        }
+
+        // The credit awards waiting for the player
+        public static void CreditAwards ( Action<List<CreditAward>> onSuccess, Action<BaseError> onError ) {
+            Post(CREDIT_AWARDS_PATH, "", PerformanceTracking.GetCreditAwardsTransaction, onSuccess, onError);
+        }
+
+        // Redeems the awards; the server adds their credits to the player's
+        public static void RedeemCreditAwards ( List<CreditAward> awards, Action onSuccess, Action<BaseError> onError ) {
+            string fields = "&award_ids=" + Uri.EscapeDataString(string.Join(",", awards.Select(award => award.id)));
+            Post<BaseResponse>(REDEEM_CREDIT_AWARDS_PATH, fields, PerformanceTracking.RedeemCreditAwardsTransaction, response => onSuccess(), onError);
         }
 
         // Timed as the named transaction; fields are appended to the instance id, each starting with "&"

@@ -27,11 +27,16 @@ namespace Games.Tests
             screens = UnityEngine.Object.FindObjectOfType<ScreenController>();
         }
 
+        /// <summary>As the host does: until a frame ends with no web request waiting.</summary>
         protected static void RunUntilIdle()
         {
             StandIn.RunFrame();
-            StandIn.RunUntil(() => !StandIn.RequestsPending);
-            StandIn.RunFrame();
+            do
+            {
+                StandIn.RunUntil(() => !StandIn.RequestsPending);
+                StandIn.RunFrame();
+            }
+            while (StandIn.RequestsPending);
         }
 
         protected static void Tap(Component widget)
