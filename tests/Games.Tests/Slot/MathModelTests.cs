@@ -10,6 +10,9 @@ using RENNOTIA.Foundation.Slot.Hydra.Colossal.Spartacus;
 using RENNOTIA.Foundation.Slot.Hydra.GPlus.FiveByThree.SuperMultiPay;
 using RENNOTIA.Foundation.Slot.Hydra.ReelBoost.ZeusIII;
 using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpin;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpinHD;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave;
 using RENNOTIA.Foundation.Slot.Hydra.WinningTimes;
 using UnityEngine;
 using Xunit;
@@ -52,19 +55,77 @@ namespace Games.Tests
             return Enumerable.Range(0, PhantomMathModel.MAX_SYMBOL_COUNT).Select(i => new int[5]).ToArray();
         }
 
+        private static T Load<T>(Func<Atlas, T> create) where T : AssetMap
+        {
+            T map = create(new Atlas(2048, 1536));
+            map.Load();
+            return map;
+        }
+
+        /// <summary>The distinct results of many draws, in order.</summary>
+        private static int[] Draws(Func<int> draw)
+        {
+            return Enumerable.Range(0, 400).Select(i => draw()).Distinct().OrderBy(i => i).ToArray();
+        }
+
+        /// <summary>Cash Spin and its HD twin: the same math in two classes.</summary>
+        private static void AssertCashSpin(PhantomMathModel model, MathLoader loader, Func<int[]> moneyBagPrizes, Func<int> wheelIndex, Func<int, int> wheelValue)
+        {
+            model.Init(loader);
+
+            // MainWeightedReel_1 picks stops 0, 1, 5 and 8 of a 12-stop reel.
+            Assert.Equal(new[] { 3, 6, 10, 11 }, Draws(() => model.GetNextReelStop(0, 0)));
+            int[][] columns = Enumerable.Range(0, 4).Select(c => new[] { 1, 2, 3 }.Select(bag => loader.GetValueTable("PickemValues" + bag)[c]).ToArray()).ToArray();
+            for (int i = 0; i < 20; i++)
+            {
+                int[] prizes = moneyBagPrizes();
+                Assert.Contains(columns, column => column.SequenceEqual(prizes));
+            }
+            int index = wheelIndex();
+            Assert.Equal(loader.GetValueTable("WheelIndexValues")[index], wheelValue(index));
+            Assert.Empty(Errors());
+        }
+
         private static string[] Errors()
         {
             return StandIn.Log.Where(entry => entry.Key == LogType.Error).Select(entry => entry.Value).ToArray();
         }
 
         [Fact]
+        public void CashSpinMovesItsWeightedStopsBackTwoAndDrawsBagsAndWheel()
+        {
+            CashSpinMathClass model = new CashSpinMathClass();
+
+            AssertCashSpin(model, Load(atlas => new CashSpinAssetMap(atlas)).mathLoader_CS, model.GetMoneyBagPrizes, model.GetWheelIndexToStopOn, model.GetWheelValue);
+        }
+
+        [Fact]
+        public void CashSpinHDMovesItsWeightedStopsBackTwoAndDrawsBagsAndWheel()
+        {
+            CashSpinHDMathClass model = new CashSpinHDMathClass();
+
+            AssertCashSpin(model, Load(atlas => new CashSpinHDAssetMap(atlas)).mathLoader_CS, model.GetMoneyBagPrizes, model.GetWheelIndexToStopOn, model.GetWheelValue);
+        }
+
+        [Fact]
+        public void CashWaveMovesEachSetsWeightedStopsBackTwoOnItsOwnTable()
+        {
+            CashWaveMathClass model = new CashWaveMathClass();
+
+            model.Init(Load(atlas => new CashWaveAssetMap(atlas)).mathLoader);
+
+            // BaseR_0 leaves out ids 0 and 4 of its ten; FSR_0 leaves out id 7 of its eight.
+            Assert.Equal(new[] { 0, 1, 3, 4, 5, 6, 7, 9 }, Draws(() => model.GetNextReelStop(CashWaveSlotEnums.REEL_SET_MAIN, 0)));
+            Assert.Equal(new[] { 0, 1, 2, 3, 4, 6, 7 }, Draws(() => model.GetNextReelStop(CashWaveSlotEnums.REEL_SET_FREE, 0)));
+            Assert.Empty(Errors());
+        }
+
+        [Fact]
         public void WildShootoutFillsItsFreeSpinsAndRetriggersFromOneTable()
         {
-            WildShootoutAssetMapHD map = new WildShootoutAssetMapHD(new Atlas(2048, 1536));
-            map.Load();
             WildShootoutMathModelHD model = new WildShootoutMathModelHD();
 
-            model.Init(map.mathLoader);
+            model.Init(Load(atlas => new WildShootoutAssetMapHD(atlas)).mathLoader);
 
             Assert.Equal(new[] { 8, 12, 20 }, model.nFreeSpins);
             Assert.Same(model.nFreeSpins, model.nRetriggerFreeSpins);
@@ -99,8 +160,7 @@ namespace Games.Tests
 
             Assert.Equal(loader.GetSymbolPayArray(0)[1], pays[1]);
             Assert.Equal(loader.GetSymbolPayArray(0)[1][4], model.GetSymbolPay(1, 4));
-            int[] stops = Enumerable.Range(0, 300).Select(i => model.GetNextReelStop(0, 4)).Distinct().OrderBy(i => i).ToArray();
-            Assert.Equal(Enumerable.Range(0, loader.GetReelProbs("Main")[4].Length), stops);
+            Assert.Equal(Enumerable.Range(0, loader.GetReelProbs("Main")[4].Length), Draws(() => model.GetNextReelStop(0, 4)));
             Assert.Empty(Errors());
         }
 
