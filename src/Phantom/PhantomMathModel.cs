@@ -44,8 +44,15 @@ namespace RENNOTIA.Foundation
 		{
 		}
 
+		/// <summary>
+		/// A model that sized no reel sets of its own reads the "Main" strips as set 0.
+		/// </summary>
 		protected virtual void CreateReelProbs()
 		{
+			if (iReelProbs == null)
+			{
+				iReelProbs = new int[][][] { mathLoader.GetReelProbs("Main") };
+			}
 		}
 
 		protected virtual void CreateFreeSpinReelProbs()
@@ -58,6 +65,20 @@ namespace RENNOTIA.Foundation
 		/// </summary>
 		protected virtual void SetReelProbs(bool bDoingFreeSpins)
 		{
+		}
+
+		public int GetNumberOfReelSets()
+		{
+			return iReelProbs.Length;
+		}
+
+		/// <summary>
+		/// The strips of a reel set, a symbol index a stop; null for a set the document does not
+		/// fill.
+		/// </summary>
+		public int[][] GetReelProbs(int iReelSetId)
+		{
+			return iReelProbs[iReelSetId];
 		}
 
 		/// <summary>

@@ -27,6 +27,11 @@ namespace RENNOTIA.Foundation
 			return new PhantomPoint(x + w / 2.0f, y + h / 2.0f);
 		}
 
+		public bool Contains(PhantomPoint point)
+		{
+			return point.x >= x && point.x <= x + w && point.y >= y && point.y <= y + h;
+		}
+
 		public PhantomRect Clone()
 		{
 			return new PhantomRect(x, y, w, h);

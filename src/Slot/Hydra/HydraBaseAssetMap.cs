@@ -2,7 +2,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 {
 	/// <summary>
 	/// The assets every Hydra game shares, from HydraBase.unity3d: boxes, payline and paybox art,
-	/// reel-stop and help sounds, and the coin spray.
+	/// reel-stop and help sounds, the coin spray, and the coords of the paychart buttons, the reel
+	/// plate and the dashboard.
 	/// </summary>
 	public class HydraBaseAssetMap : AssetMap
 	{
@@ -19,6 +20,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 
 		public NewPhantomParticleSystem pParticle_CoinSpray;
 
+		public CoordLoader coordLoader;
+
 		public HydraBaseAssetMap(Atlas atlas) : base(atlas)
 		{
 		}
@@ -34,6 +37,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			config.AddFileToLoad(new AssetData("SND_helpPrevious", "helpPrevious", AssetType.Audio));
 			config.AddFileToLoad(new AssetData("SND_helpReturnToGame", "helpReturnToGame", AssetType.Audio));
 			config.AddFileToLoad(new WrappedAssetData("CoinSpray", typeof(NewPhantomParticleSystem)));
+			config.AddFileToLoad(new AssetData("HydraBaseCoords", AssetType.Text));
 			assetConfigs.Add(config);
 		}
 
@@ -50,6 +54,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			pSample_helpPrevious = GetPhantomSample("SND_helpPrevious");
 			pSample_helpReturnToGame = GetPhantomSample("SND_helpReturnToGame");
 			pParticle_CoinSpray = GetNewParticleSystem("CoinSpray");
+			coordLoader = GetCoordLoader("HydraBaseCoords");
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD
             pWinningLine.AddWinningSymbol(pPayingSymbol.GetIndex());
             pWinningLine.SetWinningHydraSymbol(pPayingSymbol);
             pWinningLine.winningSymbolCount = iSymbolCount;
-            pWinningLine.winningLineType = WinningLineTypes.NORMAL_PAYLINE;
+            pWinningLine.winningLineType = WinningLineInfo.WinningLineType.NORMAL_WIN;
             pWinningLine.paylineIndex = iPaylineIndex;
 
             int iPaylineMultiplier = 1;

@@ -1,0 +1,4 @@
+namespace RENNOTIA.Foundation.Slot.Hydra
+{
+	public delegate void ButtonEventHandler(ButtonEvent e);
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace RENNOTIA.Foundation.Slot.Hydra
+{
+	/// <summary>
+	/// Keeps the quad arrays built for the game by name, so one built once is drawn again rather
+	/// than built again.
+	/// </summary>
+	public class GameRenderer
+	{
+		private readonly Dictionary<string, PhantomQuadArrayMeshRenderable> pQuadArrays = new Dictionary<string, PhantomQuadArrayMeshRenderable>();
+
+		public PhantomQuadArrayMeshRenderable GetOrCreateQuadArray(WinningLineInfo key, string name, Func<WinningLineInfo, PhantomQuadArrayMeshRenderable> creator)
+		{
+			PhantomQuadArrayMeshRenderable pQuads;
+			if (!pQuadArrays.TryGetValue(name, out pQuads))
+			{
+				pQuads = creator(key);
+				pQuadArrays[name] = pQuads;
+			}
+			return pQuads;
+		}
+	}
+}
