@@ -1,4 +1,9 @@
 using RENNOTIA.Foundation.MC;
+using RENNOTIA.Foundation.Slot.BuffaloSpirit;
+using RENNOTIA.Foundation.Slot.Hydra.Blade.ReelIntensity.HotMoltenMoney;
+using RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive;
+using RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive;
+using RENNOTIA.Foundation.Slot.ZeusII;
 using Solmevio;
 using UnityEngine;
 using UnityEngine.UI;
@@ -22,6 +27,11 @@ namespace Host
             StandIn.RegisterResource("Prefabs/Play4FunBackground",
                 StandIn.BuildAsset(() => new GameObject("Play4FunBackground", typeof(RectTransform), typeof(Image))));
             P4FPrefabs.Register();
+            StandIn.RegisterScene("ZeusII", () => new GameObject("ZeusII").AddComponent<SDSlotZeusIIGameController>());
+            StandIn.RegisterScene("HotMoltenMoney", () => new GameObject("HotMoltenMoney").AddComponent<SDSlotHotMoltenMoneyGameController>());
+            StandIn.RegisterScene("BuffaloSpirit", () => new GameObject("BuffaloSpirit").AddComponent<SDSlotBuffaloSpiritGameController>());
+            StandIn.RegisterScene("HotShotProgressive", () => new GameObject("HotShotProgressive").AddComponent<SDSlotHotShotProgressiveGameController>());
+            StandIn.RegisterScene("BlazingSevensHotShotProgressive", () => new GameObject("BlazingSevensHotShotProgressive").AddComponent<BlazingSevensHotShotProgressiveGameController>());
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using RENNOTIA;
-using RENNOTIA.Foundation.Slot.Hydra.Foundational;
 using UnityEngine;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive
