@@ -22,6 +22,7 @@ namespace Host
             StandIn.RegisterResource("Prefabs/Play4FunBackground",
                 StandIn.BuildAsset(() => new GameObject("Play4FunBackground", typeof(RectTransform), typeof(Image))));
             P4FPrefabs.Register();
+            StandIn.RegisterScene("Yahtzee", () => new GameObject("Yahtzee", typeof(RENNOTIA.Foundation.Slot.Hydra.Yahtzee.YahtzeeSlotGame), typeof(RENNOTIA.Foundation.Slot.SGSlotGameController<RENNOTIA.Foundation.Slot.Hydra.Yahtzee.YahtzeeSlotGame>)));
         }
 
         /// <summary>
