@@ -32,6 +32,7 @@ namespace Host
             StandIn.RegisterScene("BuffaloSpirit", () => new GameObject("BuffaloSpirit").AddComponent<SDSlotBuffaloSpiritGameController>());
             StandIn.RegisterScene("HotShotProgressive", () => new GameObject("HotShotProgressive").AddComponent<SDSlotHotShotProgressiveGameController>());
             StandIn.RegisterScene("BlazingSevensHotShotProgressive", () => new GameObject("BlazingSevensHotShotProgressive").AddComponent<BlazingSevensHotShotProgressiveGameController>());
+            StandIn.RegisterScene("Yahtzee", () => new GameObject("Yahtzee", typeof(RENNOTIA.Foundation.Slot.Hydra.Yahtzee.YahtzeeSlotGame), typeof(RENNOTIA.Foundation.Slot.SGSlotGameController<RENNOTIA.Foundation.Slot.Hydra.Yahtzee.YahtzeeSlotGame>)));
         }
 
         /// <summary>
