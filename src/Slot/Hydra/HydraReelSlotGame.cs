@@ -431,7 +431,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			}
 		}
 
-		private PhantomTexture[] GetBlankButtonTextures()
+		protected PhantomTexture[] GetBlankButtonTextures()
 		{
 			PhantomTexture pBox = assetMap_HydraBase.pTexture_whiteBox;
 			return new PhantomTexture[] { pBox, CONFIG_UsingMouseOvers ? pBox : null, pBox, pBox };

@@ -1,0 +1,116 @@
+namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD
+{
+	/// <summary>
+	/// Lucky Tree HD on the Hydra engine: its assets and math document come from
+	/// LuckyTreeHDAssetMap, symbol 0 is its wild, its lines are paid by LuckyTreeHDHydraReelSet,
+	/// its paychart pages are the map's pay chart compositions, and LuckyTreeHDCelebrations shows
+	/// the map's big-win animation and sounds. Once the reels have landed, each symbol of a
+	/// winning line plays its own composition.
+	/// </summary>
+	public class LuckyTreeHDSlotGame : HydraReelSlotGame
+	{
+		private LuckyTreeHDAssetMap assetMap_LuckyTree;
+
+		protected override void InitAssets()
+		{
+			base.InitAssets();
+			assetMap_LuckyTree = new LuckyTreeHDAssetMap(pAtlas);
+			assetMap_LuckyTree.Load();
+		}
+
+		protected override MathLoader GetMathLoader()
+		{
+			return assetMap_LuckyTree.mathLoader;
+		}
+
+		/// <summary>
+		/// Symbol 0 is the wild that LuckyTreeHDHydraReelSet pays through.
+		/// </summary>
+		protected override HydraSymbol[] CreateSymbols()
+		{
+			HydraSymbol[] pSymbols = base.CreateSymbols();
+			pSymbols[0].SetWildBehavior(true, true);
+			return pSymbols;
+		}
+
+		/// <summary>
+		/// The reel set of the game's own rule, each reel with its own stop sound.
+		/// </summary>
+		protected override void InitReelSet(int reelSetID, long betPerLine, HydraSymbol[] symbols, int[][] paylines, PhantomColor[] paylineColors, int[][] reelProbs)
+		{
+			LuckyTreeHDHydraReelSet set = new LuckyTreeHDHydraReelSet();
+			set.AttachHandleReelLandedEventDelegate(HandleLuckyTreeReelLandedEvent);
+			set.AttachGetMultiplierForPayoutDelegate(GetMultiplierForPayout);
+			set.SetReelSetID(reelSetID);
+			set.SetBetPerLine(betPerLine);
+			set.SetPaylinesBetCount(m_iPaylinesBetCount);
+			set.AttachPaylineShapes(paylines);
+			set.AttachPaylineColors(paylineColors);
+			for (int reelIndex = 0; reelIndex < reelProbs.Length; reelIndex++)
+			{
+				HydraSlotReel reel = new HydraSlotReel(reelIndex, symbols, reelProbs[reelIndex], VISIBLE_ROWS, GetClipRectForReelOnSet(reelSetID, reelIndex));
+				reel.SetReelStopSound(assetMap_LuckyTree.pSamples_rstop[reelIndex]);
+				set.Add(reel);
+			}
+			set.AttachPaylineRenderer(new HydraPaylineRenderer(assetMap_HydraBase.paylineDrawable, assetMap_HydraBase.payboxDrawable));
+			set.Init();
+			pListReelSets.Add(set);
+		}
+
+		/// <summary>
+		/// The pay chart compositions are the pages, over the reels.
+		/// </summary>
+		public override void InitPaycharts()
+		{
+			m_pPaychartObject = new LuckyTreeHDHydraPaychart();
+			m_pPaychartObject.SetPayglassDrawRect(GetReelPlateDrawRect());
+			foreach (AnimatingAEComposition pPage in assetMap_LuckyTree.aeComp_PayCharts)
+			{
+				m_pPaychartObject.AddPaychartPageSprite(PhantomSpriteFactory.CreateAnimatingAECompSprite(pPage, GetReelPlateDrawRect().Center(), 1.0f));
+			}
+			PhantomTexture[] pTextures = GetBlankButtonTextures();
+			PhantomSample[] pSamples = { assetMap_HydraBase.pSample_helpPrevious, assetMap_HydraBase.pSample_helpReturnToGame, assetMap_HydraBase.pSample_helpNext };
+			for (int i = 0; i < pSamples.Length; i++)
+			{
+				m_pPaychartObject.ActivateNavigationButton(i, pTextures, pList_HydraPaychartCoords.At(i), pList_HydraPaychartCoords.At(i).Center(), pSamples[i]);
+			}
+			m_pPaychartObject.SetPaychartOpenSound(assetMap_HydraBase.pSample_help);
+		}
+
+		/// <summary>
+		/// The count in the map's tally font; from the first big-win level the big-win animation
+		/// shows over the reels with the big winner and congratulations sounds.
+		/// </summary>
+		public override void InitCelebrations()
+		{
+			LuckyTreeHDCelebrations pCelebrations = new LuckyTreeHDCelebrations(m_bShowAsCash);
+			pCelebrations.SetCelebrationCountupFont(assetMap_LuckyTree.pFont_Tally);
+			pCelebrations.AddMainAreaAnimatingTileMap(assetMap_LuckyTree.aeCompAnimations[14], 1, GetReelPlateDrawRect());
+			pCelebrations.SetBigWinSamples(assetMap_LuckyTree.pSample_big_winner, assetMap_LuckyTree.pSample_congrats);
+			pSlotCelebrationManager = pCelebrations;
+		}
+
+		/// <summary>
+		/// Once the last reel has landed and the lines are paid, each symbol of a winning line
+		/// plays its own composition.
+		/// </summary>
+		private void HandleLuckyTreeReelLandedEvent(int reelIndex)
+		{
+			HandleReelLandedEvent(reelIndex);
+			HydraReelSet pSet = pListReelSets.At(0);
+			if (pSet.IsSpinning())
+			{
+				return;
+			}
+			float fTime = PhantomUtil.PhantomGetTimeMS();
+			foreach (WinningLineInfo pLine in pSet.GetWinningLines())
+			{
+				for (int i = 0; i < pLine.winningSymbolCount; i++)
+				{
+					HydraSymbol pSymbol = pLine.GetSymbolsInPayline()[i];
+					pSymbol.AddSymbolAction(new LuckyTreeHDActionSetAEComp(fTime, (AnimatingAEComposition)assetMap_LuckyTree.aeComp_MainSymbols[pSymbol.GetIndex()].Clone()));
+				}
+			}
+		}
+	}
+}

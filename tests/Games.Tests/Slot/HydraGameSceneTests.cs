@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using RENNOTIA.Foundation;
+using RENNOTIA.Foundation.Slot.Hydra;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+namespace Games.Tests
+{
+    /// <summary>
+    /// Hydra games, each loaded from its scene by name as a lobby tile loads it and spun as the host spins it. The
+    /// game's own math draws each reel's stop until it gives the one the test wants, so that the win is known.
+    /// </summary>
+    public class HydraGameSceneTests : World
+    {
+        /// <summary>The math's own draw of a reel's stop, repeated until it gives the stop wanted.</summary>
+        private static int DrawUntil(Func<int> draw, int stop)
+        {
+            for (int i = 0; i < 10000; i++)
+            {
+                if (draw() == stop)
+                {
+                    return stop;
+                }
+            }
+            throw new InvalidOperationException("The math never gave stop " + stop);
+        }
+
+        private class Stops : PhantomMathModel
+        {
+            public int[] iStops;
+
+            public override int GetNextReelStop(int iReelSetId, int iReel)
+            {
+                return DrawUntil(() => base.GetNextReelStop(iReelSetId, iReel), iStops[iReel]);
+            }
+        }
+
+        /// <summary>The game of a scene that LobbyTile.LoadGame loads, awake but not started.</summary>
+        private static T LoadGame<T>(string scene) where T : HydraReelSlotGame
+        {
+            HydraReelSlotGame.CONFIG_UsingInGameDashboard = true;
+            HydraReelSlotGame.CONFIG_DashboardControlsPaycharts = false;
+            HydraReelSlotGame.CONFIG_ShouldRenderGameBehindPaycharts = false;
+            SceneManager.LoadScene(scene);
+            StandIn.RunFrame();
+            return StandIn.Roots.Single(root => root.name == scene).GetComponent<T>();
+        }
+
+        /// <summary>Starts the game with 100 credits, its math drawing the stops; its bet is 1 on each of 3 lines.</summary>
+        private static void StartGame(HydraReelSlotGame game, PhantomMathModel stops)
+        {
+            game.mathModel = stops;
+            PlayerInfo.Credits = 100;
+            StandIn.RunFrame();
+            Assert.DoesNotContain(StandIn.Log, entry => entry.Key == LogType.Error);
+        }
+
+        /// <summary>A touch at a point in view units, as the host's click gives it: pixels from the bottom left.</summary>
+        private static void ClickView(float x, float y)
+        {
+            StandIn.Click(x * Screen.width, (1 - y) * Screen.height);
+            StandIn.RunFrame();
+            StandIn.RunFrame();
+        }
+
+        /// <summary>A click on the dashboard's spin button, then the time the reels take to land.</summary>
+        private static void SpinAndLand()
+        {
+            ClickView(0.86f, 0.86f);
+            RunMilliseconds(2100);
+        }
+
+        private static bool Playing(string clip)
+        {
+            return StandIn.Roots.Any(root => root.name == "PhantomSample " + clip && root.GetComponent<AudioSource>().isPlaying);
+        }
+
+        private static int Draws(string texture)
+        {
+            return StandIn.Draws.Count(draw => draw.texture == texture);
+        }
+
+        [Fact]
+        public void LuckyTreeHDPaysWildsLeadingFiveTurtlesAsTheTurtlesAndAnimatesTheLineAndItsBigWin()
+        {
+            LuckyTreeHDSlotGame game = LoadGame<LuckyTreeHDSlotGame>("LuckyTreeHD");
+            // The middle row shows 0 0 3 3 3; the reel set pays five of the wild, 1000, as five of symbol 3, 400.
+            StartGame(game, new Stops { iStops = new[] { 0, 1, 3, 2, 7 } });
+
+            SpinAndLand();
+            Assert.Equal(100 - 3 + 400, PlayerInfo.Credits);
+            Assert.Equal(5, Draws("NonAlpha1.png")); // the line's symbols play their compositions
+
+            RunMilliseconds(400);
+            Assert.True(Playing("big_winner") && Playing("congrats"));
+            Assert.Contains(StandIn.Draws, draw => draw.texture == "Fonts1.png");
+        }
+    }
+}
