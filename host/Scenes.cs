@@ -23,6 +23,7 @@ namespace Host
                 StandIn.BuildAsset(() => new GameObject("Play4FunBackground", typeof(RectTransform), typeof(Image))));
             P4FPrefabs.Register();
             StandIn.RegisterScene("LuckyTreeHD", () => new GameObject("LuckyTreeHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD.HDSlotLuckyTreeHDGameController>());
+            StandIn.RegisterScene("WildShootoutHD", () => new GameObject("WildShootoutHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.WildShootoutSlotGameHD>().gameObject.AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.SlotWildShootoutGameControllerHD>());
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot.Hydra;
+using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -29,6 +30,16 @@ namespace Games.Tests
         }
 
         private class Stops : PhantomMathModel
+        {
+            public int[] iStops;
+
+            public override int GetNextReelStop(int iReelSetId, int iReel)
+            {
+                return DrawUntil(() => base.GetNextReelStop(iReelSetId, iReel), iStops[iReel]);
+            }
+        }
+
+        private class WildShootoutStops : WildShootoutMathModelHD
         {
             public int[] iStops;
 
@@ -97,6 +108,18 @@ namespace Games.Tests
             RunMilliseconds(400);
             Assert.True(Playing("big_winner") && Playing("congrats"));
             Assert.Contains(StandIn.Draws, draw => draw.texture == "Fonts1.png");
+        }
+
+        [Fact]
+        public void WildShootoutHDPaysItsOwnMathsLinesWithTheWildStandingIn()
+        {
+            WildShootoutSlotGameHD game = LoadGame<WildShootoutSlotGameHD>("WildShootoutHD");
+            Assert.IsType<WildShootoutMathModelHD>(game.mathModel);
+            // The middle row shows 5 0 5 5 7: four of the cash symbol with the wild, 50.
+            StartGame(game, new WildShootoutStops { iStops = new[] { 6, 3, 9, 4, 0 } });
+
+            SpinAndLand();
+            Assert.Equal(100 - 3 + 50, PlayerInfo.Credits);
         }
     }
 }
