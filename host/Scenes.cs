@@ -24,6 +24,7 @@ namespace Host
             P4FPrefabs.Register();
             StandIn.RegisterScene("LuckyTreeHD", () => new GameObject("LuckyTreeHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD.HDSlotLuckyTreeHDGameController>());
             StandIn.RegisterScene("WildShootoutHD", () => new GameObject("WildShootoutHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.WildShootoutSlotGameHD>().gameObject.AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.SlotWildShootoutGameControllerHD>());
+            StandIn.RegisterScene("WinningTimes", () => new GameObject("WinningTimes").AddComponent<RENNOTIA.Foundation.Slot.Hydra.WinningTimes.HDSlotWinningTimesGameController>());
         }
 
         /// <summary>

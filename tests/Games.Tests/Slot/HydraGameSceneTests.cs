@@ -4,6 +4,7 @@ using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot.Hydra;
 using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
+using RENNOTIA.Foundation.Slot.Hydra.WinningTimes;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -30,6 +31,16 @@ namespace Games.Tests
         }
 
         private class Stops : PhantomMathModel
+        {
+            public int[] iStops;
+
+            public override int GetNextReelStop(int iReelSetId, int iReel)
+            {
+                return DrawUntil(() => base.GetNextReelStop(iReelSetId, iReel), iStops[iReel]);
+            }
+        }
+
+        private class WinningTimesStops : WinningTimesMathModel
         {
             public int[] iStops;
 
@@ -120,6 +131,21 @@ namespace Games.Tests
 
             SpinAndLand();
             Assert.Equal(100 - 3 + 50, PlayerInfo.Credits);
+        }
+
+        [Fact]
+        public void WinningTimesSpinsFromAClickOnTheReelsAndPaysWithItsWilds()
+        {
+            WinningTimesSlotGame game = LoadGame<WinningTimesSlotGame>("WinningTimes");
+            Assert.IsType<WinningTimesMathModel>(game.mathModel);
+            // The middle row shows 3 0 3 5 4: three of symbol 3 with the 2x wild, 25; the top row's 2 7 4 pays nothing.
+            StartGame(game, new WinningTimesStops { iStops = new[] { 9, 8, 4, 3, 0 } });
+
+            ClickView(0.86f, 0.86f);
+            Assert.Equal(100, PlayerInfo.Credits);
+            ClickView(0.5f, 0.4f);
+            RunMilliseconds(2100);
+            Assert.Equal(100 - 3 + 25, PlayerInfo.Credits);
         }
     }
 }
