@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot.Hydra;
+using RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe.DragonsFire;
 using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
 using RENNOTIA.Foundation.Slot.Hydra.WinningTimes;
@@ -146,6 +147,24 @@ namespace Games.Tests
             ClickView(0.5f, 0.4f);
             RunMilliseconds(2100);
             Assert.Equal(100 - 3 + 25, PlayerInfo.Credits);
+        }
+
+        [Fact]
+        public void DragonsFireStandsItsReelsOnTheGPlusDeluxeLayoutAndShowsItsBigWinText()
+        {
+            DragonsFireSlotGame game = LoadGame<DragonsFireSlotGame>("DragonsFire");
+            // The middle row shows five of symbol 4, 100: past 25 times the bet, the second big-win level.
+            StartGame(game, new Stops { iStops = new[] { 3, 6, 8, 0, 1 } });
+
+            SpinAndLand();
+            Assert.Equal(100 - 3 + 100, PlayerInfo.Credits);
+            float[] reelLefts = StandIn.Draws.Where(draw => draw.texture == "Alpha1.png" && Math.Abs(draw.screenRect.width - Screen.width * 0.1f) < 0.5f).Select(draw => (float)Math.Round(draw.screenRect.x / Screen.width, 3)).Distinct().ToArray();
+            Assert.Equal(new[] { 0.3f, 0.4f, 0.5f, 0.6f, 0.7f }, reelLefts);
+
+            RunMilliseconds(2600);
+            // The second level's text, SuperBigWinText, is the frame at x 64 of its page.
+            DrawRecord text = StandIn.Draws.Single(draw => draw.texture == "NonAlpha1.png");
+            Assert.Equal(64f / 2048, text.sourceRect.x, 4);
         }
     }
 }

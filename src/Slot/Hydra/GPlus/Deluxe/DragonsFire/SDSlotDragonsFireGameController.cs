@@ -1,7 +1,5 @@
 namespace RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe.DragonsFire;
 
-using Objectives;
-using RENNOTIA.Foundation.Slot.DataModel;
 using UnityEngine;
 
 /// <summary>
