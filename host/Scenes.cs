@@ -26,6 +26,7 @@ namespace Host
             StandIn.RegisterScene("WildShootoutHD", () => new GameObject("WildShootoutHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.WildShootoutSlotGameHD>().gameObject.AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.SlotWildShootoutGameControllerHD>());
             StandIn.RegisterScene("WinningTimes", () => new GameObject("WinningTimes").AddComponent<RENNOTIA.Foundation.Slot.Hydra.WinningTimes.HDSlotWinningTimesGameController>());
             StandIn.RegisterScene("DragonsFire", () => new GameObject("DragonsFire").AddComponent<RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe.DragonsFire.SDSlotDragonsFireGameController>());
+            StandIn.RegisterScene("Spartacus", () => new GameObject("Spartacus").AddComponent<RENNOTIA.Foundation.Slot.Hydra.Colossal.Spartacus.SDSlotSpartacusGameController>());
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot.Hydra;
+using RENNOTIA.Foundation.Slot.Hydra.Colossal.Spartacus;
 using RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe.DragonsFire;
 using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
@@ -52,6 +53,16 @@ namespace Games.Tests
         }
 
         private class WildShootoutStops : WildShootoutMathModelHD
+        {
+            public int[] iStops;
+
+            public override int GetNextReelStop(int iReelSetId, int iReel)
+            {
+                return DrawUntil(() => base.GetNextReelStop(iReelSetId, iReel), iStops[iReel]);
+            }
+        }
+
+        private class SpartacusStops : SpartacusMathClass
         {
             public int[] iStops;
 
@@ -165,6 +176,18 @@ namespace Games.Tests
             // The second level's text, SuperBigWinText, is the frame at x 64 of its page.
             DrawRecord text = StandIn.Draws.Single(draw => draw.texture == "NonAlpha1.png");
             Assert.Equal(64f / 2048, text.sourceRect.x, 4);
+        }
+
+        [Fact]
+        public void SpartacusPaysTheLinesOfTheMathItsControllerSets()
+        {
+            SpartacusSlotGame game = LoadGame<SpartacusSlotGame>("Spartacus");
+            Assert.IsType<SpartacusMathClass>(game.mathModel);
+            // The middle row shows 3 3 3 5 4: 25.
+            StartGame(game, new SpartacusStops { iStops = new[] { 9, 3, 4, 3, 0 } });
+
+            SpinAndLand();
+            Assert.Equal(100 - 3 + 25, PlayerInfo.Credits);
         }
     }
 }
