@@ -33,6 +33,11 @@ namespace Host
             StandIn.RegisterScene("HotShotProgressive", () => new GameObject("HotShotProgressive").AddComponent<SDSlotHotShotProgressiveGameController>());
             StandIn.RegisterScene("BlazingSevensHotShotProgressive", () => new GameObject("BlazingSevensHotShotProgressive").AddComponent<BlazingSevensHotShotProgressiveGameController>());
             StandIn.RegisterScene("Yahtzee", () => new GameObject("Yahtzee", typeof(RENNOTIA.Foundation.Slot.Hydra.Yahtzee.YahtzeeSlotGame), typeof(RENNOTIA.Foundation.Slot.SGSlotGameController<RENNOTIA.Foundation.Slot.Hydra.Yahtzee.YahtzeeSlotGame>)));
+            StandIn.RegisterScene("LuckyTreeHD", () => new GameObject("LuckyTreeHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD.HDSlotLuckyTreeHDGameController>());
+            StandIn.RegisterScene("WildShootoutHD", () => new GameObject("WildShootoutHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.WildShootoutSlotGameHD>().gameObject.AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.SlotWildShootoutGameControllerHD>());
+            StandIn.RegisterScene("WinningTimes", () => new GameObject("WinningTimes").AddComponent<RENNOTIA.Foundation.Slot.Hydra.WinningTimes.HDSlotWinningTimesGameController>());
+            StandIn.RegisterScene("DragonsFire", () => new GameObject("DragonsFire").AddComponent<RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe.DragonsFire.SDSlotDragonsFireGameController>());
+            StandIn.RegisterScene("Spartacus", () => new GameObject("Spartacus").AddComponent<RENNOTIA.Foundation.Slot.Hydra.Colossal.Spartacus.SDSlotSpartacusGameController>());
         }
 
         /// <summary>
