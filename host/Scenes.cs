@@ -22,6 +22,7 @@ namespace Host
             StandIn.RegisterResource("Prefabs/Play4FunBackground",
                 StandIn.BuildAsset(() => new GameObject("Play4FunBackground", typeof(RectTransform), typeof(Image))));
             P4FPrefabs.Register();
+            StandIn.RegisterScene("MonopolyPartyTrain", () => new GameObject("MonopolyPartyTrain").AddComponent<RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain.HDSlotMonopolyPartyTrainGameController>());
         }
 
         /// <summary>
