@@ -1,8 +1,16 @@
 using RENNOTIA.Foundation.MC;
+using RENNOTIA.Foundation.Slot;
 using RENNOTIA.Foundation.Slot.BuffaloSpirit;
 using RENNOTIA.Foundation.Slot.Hydra.Blade.ReelIntensity.HotMoltenMoney;
 using RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive;
+using RENNOTIA.Foundation.Slot.Hydra.Colossal.Spartacus;
+using RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe.DragonsFire;
 using RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive;
+using RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain;
+using RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD;
+using RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD;
+using RENNOTIA.Foundation.Slot.Hydra.WinningTimes;
+using RENNOTIA.Foundation.Slot.Hydra.Yahtzee;
 using RENNOTIA.Foundation.Slot.ZeusII;
 using Solmevio;
 using UnityEngine;
@@ -27,17 +35,27 @@ namespace Host
             StandIn.RegisterResource("Prefabs/Play4FunBackground",
                 StandIn.BuildAsset(() => new GameObject("Play4FunBackground", typeof(RectTransform), typeof(Image))));
             P4FPrefabs.Register();
-            StandIn.RegisterScene("ZeusII", () => new GameObject("ZeusII").AddComponent<SDSlotZeusIIGameController>());
-            StandIn.RegisterScene("HotMoltenMoney", () => new GameObject("HotMoltenMoney").AddComponent<SDSlotHotMoltenMoneyGameController>());
-            StandIn.RegisterScene("BuffaloSpirit", () => new GameObject("BuffaloSpirit").AddComponent<SDSlotBuffaloSpiritGameController>());
-            StandIn.RegisterScene("HotShotProgressive", () => new GameObject("HotShotProgressive").AddComponent<SDSlotHotShotProgressiveGameController>());
-            StandIn.RegisterScene("BlazingSevensHotShotProgressive", () => new GameObject("BlazingSevensHotShotProgressive").AddComponent<BlazingSevensHotShotProgressiveGameController>());
-            StandIn.RegisterScene("Yahtzee", () => new GameObject("Yahtzee", typeof(RENNOTIA.Foundation.Slot.Hydra.Yahtzee.YahtzeeSlotGame), typeof(RENNOTIA.Foundation.Slot.SGSlotGameController<RENNOTIA.Foundation.Slot.Hydra.Yahtzee.YahtzeeSlotGame>)));
-            StandIn.RegisterScene("LuckyTreeHD", () => new GameObject("LuckyTreeHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD.HDSlotLuckyTreeHDGameController>());
-            StandIn.RegisterScene("WildShootoutHD", () => new GameObject("WildShootoutHD").AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.WildShootoutSlotGameHD>().gameObject.AddComponent<RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD.SlotWildShootoutGameControllerHD>());
-            StandIn.RegisterScene("WinningTimes", () => new GameObject("WinningTimes").AddComponent<RENNOTIA.Foundation.Slot.Hydra.WinningTimes.HDSlotWinningTimesGameController>());
-            StandIn.RegisterScene("DragonsFire", () => new GameObject("DragonsFire").AddComponent<RENNOTIA.Foundation.Slot.Hydra.GPlus.Deluxe.DragonsFire.SDSlotDragonsFireGameController>());
-            StandIn.RegisterScene("Spartacus", () => new GameObject("Spartacus").AddComponent<RENNOTIA.Foundation.Slot.Hydra.Colossal.Spartacus.SDSlotSpartacusGameController>());
+            RegisterGame("ZeusII", typeof(SDSlotZeusIIGameController));
+            RegisterGame("DragonsFire", typeof(SDSlotDragonsFireGameController));
+            RegisterGame("Spartacus", typeof(SDSlotSpartacusGameController));
+            RegisterGame("LuckyTreeHD", typeof(HDSlotLuckyTreeHDGameController));
+            RegisterGame("HotMoltenMoney", typeof(SDSlotHotMoltenMoneyGameController));
+            RegisterGame("HotShotProgressive", typeof(SDSlotHotShotProgressiveGameController));
+            RegisterGame("WildShootoutHD", typeof(WildShootoutSlotGameHD), typeof(SlotWildShootoutGameControllerHD));
+            RegisterGame("WinningTimes", typeof(HDSlotWinningTimesGameController));
+            RegisterGame("MonopolyPartyTrain", typeof(HDSlotMonopolyPartyTrainGameController));
+            RegisterGame("BuffaloSpirit", typeof(SDSlotBuffaloSpiritGameController));
+            RegisterGame("BlazingSevensHotShotProgressive", typeof(BlazingSevensHotShotProgressiveGameController));
+            RegisterGame("Yahtzee", typeof(YahtzeeSlotGame), typeof(SGSlotGameController<YahtzeeSlotGame>));
+        }
+
+        /// <summary>
+        /// A slot game's scene, named as the lobby's games list names the game: one object holding
+        /// the game's controller, and the game itself where the controller does not require it.
+        /// </summary>
+        private static void RegisterGame(string name, params System.Type[] components)
+        {
+            StandIn.RegisterScene(name, () => new GameObject(name, components));
         }
 
         /// <summary>

@@ -323,7 +323,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 				return;
 			}
 			PlayerInfo.Credits -= lTotalBet;
-			if (CONFIG_DashboardControlsPaycharts && m_pPaychartObject != null)
+			if (CONFIG_DashboardControlsPaycharts && m_pPaychartObject != null && m_pPaychartObject.IsOpen())
 			{
 				m_pPaychartObject.ReturnToGame();
 			}
