@@ -201,46 +201,53 @@ namespace Games.Tests
             string document = "{ \"reels\": { \"Main\": [[10], [10], [10], [10], [10]] }, \"pays\": [[" + string.Join(", ", Enumerable.Repeat("[0, 0, 0, 0, 0]", 11)) + "]]," +
                 " \"weights\": { \"UtilityBonus\": [[2, 1]], \"UtilityPicks2\": [[2, 1]], \"UtilityCredits\": [[250, 1]], \"UtilityMultipliers\": [[3, 1]] } }";
             string assets = Directory.CreateTempSubdirectory().FullName;
-            foreach (string bundle in new[] { "HydraBase.unity3d", "MonopolyPartyTrain.unity3d" })
+            try
             {
-                Directory.CreateDirectory(Path.Combine(assets, bundle));
-                foreach (string file in Directory.GetFiles(Path.Combine(Project.StreamingAssets, bundle)))
+                foreach (string bundle in new[] { "HydraBase.unity3d", "MonopolyPartyTrain.unity3d" })
                 {
-                    File.Copy(file, Path.Combine(assets, bundle, Path.GetFileName(file)));
+                    Directory.CreateDirectory(Path.Combine(assets, bundle));
+                    foreach (string file in Directory.GetFiles(Path.Combine(Project.StreamingAssets, bundle)))
+                    {
+                        File.Copy(file, Path.Combine(assets, bundle, Path.GetFileName(file)));
+                    }
                 }
+                File.WriteAllText(Path.Combine(assets, "MonopolyPartyTrain.unity3d", "MonopolyPartyTrain96.json"), document);
+                StandIn.StreamingAssetsPath = assets;
+                PlayerInfo.Credits = 1000;
+                StandIn.LoadScene("MonopolyPartyTrain");
+                StandIn.RunFrame();
+                StandIn.Roots.Single(root => root.name == "MonopolyPartyTrain").GetComponent<MonopolyPartyTrainSlotGame>().ChangeBet();
+
+                ClickView(Reels);
+                RunMilliseconds(2500);
+                Assert.Equal(994, PlayerInfo.Credits);
+                Assert.True(Playing("Jackpot_Station_2_Picking_Bonus_Music_Loop"));
+                ClickView(Reels);
+                RunMilliseconds(1000);
+                Assert.Equal("", Text("MultiGreyFont_"));
+
+                ClickView(Card);
+                RunMilliseconds(1000);
+                Assert.Equal("+$5.00" + "$5.00" + "1x", Text("MultiFont_"));
+                Assert.Equal("3x", Text("MultiGreyFont_"));
+                RunMilliseconds(2000);
+                Assert.Equal("", Text("MultiGreyFont_"));
+
+                ClickView(Card);
+                RunMilliseconds(1000);
+                Assert.Equal("3x" + "$5.00" + "3x" + "$15.00", Text("MultiFont_"));
+                Assert.Equal("+$5.00", Text("MultiGreyFont_"));
+                // $15.00 is 75 times 20 bets per line: 8000 ms of count-up from 3967 ms after the pick, and the end 6500 ms after.
+                RunMilliseconds(3000 + 8000);
+                Assert.Equal(994 + 1500, PlayerInfo.Credits);
+                RunMilliseconds(6500);
+                ClickView(Reels);
+                Assert.Equal(994 + 1500 - 6, PlayerInfo.Credits);
             }
-            File.WriteAllText(Path.Combine(assets, "MonopolyPartyTrain.unity3d", "MonopolyPartyTrain96.json"), document);
-            StandIn.StreamingAssetsPath = assets;
-            PlayerInfo.Credits = 1000;
-            StandIn.LoadScene("MonopolyPartyTrain");
-            StandIn.RunFrame();
-            StandIn.Roots.Single(root => root.name == "MonopolyPartyTrain").GetComponent<MonopolyPartyTrainSlotGame>().ChangeBet();
-
-            ClickView(Reels);
-            RunMilliseconds(2500);
-            Assert.Equal(994, PlayerInfo.Credits);
-            Assert.True(Playing("Jackpot_Station_2_Picking_Bonus_Music_Loop"));
-            ClickView(Reels);
-            RunMilliseconds(1000);
-            Assert.Equal("", Text("MultiGreyFont_"));
-
-            ClickView(Card);
-            RunMilliseconds(1000);
-            Assert.Equal("+$5.00" + "$5.00" + "1x", Text("MultiFont_"));
-            Assert.Equal("3x", Text("MultiGreyFont_"));
-            RunMilliseconds(2000);
-            Assert.Equal("", Text("MultiGreyFont_"));
-
-            ClickView(Card);
-            RunMilliseconds(1000);
-            Assert.Equal("3x" + "$5.00" + "3x" + "$15.00", Text("MultiFont_"));
-            Assert.Equal("+$5.00", Text("MultiGreyFont_"));
-            // $15.00 is 75 times 20 bets per line: 8000 ms of count-up from 3967 ms after the pick, and the end 6500 ms after.
-            RunMilliseconds(3000 + 8000);
-            Assert.Equal(994 + 1500, PlayerInfo.Credits);
-            RunMilliseconds(6500);
-            ClickView(Reels);
-            Assert.Equal(994 + 1500 - 6, PlayerInfo.Credits);
+            finally
+            {
+                Directory.Delete(assets, true);
+            }
         }
 
         [Fact]
