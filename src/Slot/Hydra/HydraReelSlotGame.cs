@@ -143,8 +143,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 		}
 
 		/// <summary>
-		/// A symbol for each row of the math's pays, each with its pays; the plain game draws them
-		/// all as the coloured box, at the size of a reel's row.
+		/// A symbol for each row of the math's pays, each with its pays and its animation, at the
+		/// size of a reel's row.
 		/// </summary>
 		protected virtual HydraSymbol[] CreateSymbols()
 		{
@@ -156,14 +156,22 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			}
 			mathModel.InitSymbolPays(iSymbolPays);
 			PhantomRect pRect_Reel = GetClipRectForReelOnSet(0, 0);
-			PhantomTileMap pTileMap = new PhantomTileMap(new PhantomTexture[] { assetMap_HydraBase.pTexture_coloredBox });
 			HydraSymbol[] pSymbols = new HydraSymbol[iSymbolPays.Length];
 			for (int i = 0; i < pSymbols.Length; i++)
 			{
-				pSymbols[i] = new HydraSymbol(i, new AnimatingTileMap(pTileMap, null, 0), pRect_Reel.w, pRect_Reel.h / VISIBLE_ROWS);
+				pSymbols[i] = new HydraSymbol(i, GetSymbolAnimation(i), pRect_Reel.w, pRect_Reel.h / VISIBLE_ROWS);
 				pSymbols[i].SetSymbolPay(iSymbolPays[i]);
 			}
 			return pSymbols;
+		}
+
+		/// <summary>
+		/// The plain game draws every symbol as the coloured box; a game with symbol art gives its
+		/// own.
+		/// </summary>
+		protected virtual AnimatingTileMap GetSymbolAnimation(int iSymbol)
+		{
+			return new AnimatingTileMap(new PhantomTileMap(new PhantomTexture[] { assetMap_HydraBase.pTexture_coloredBox }), null, 0);
 		}
 
 		/// <summary>
@@ -187,7 +195,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 
 		protected virtual void InitReelSet(int reelSetID, long betPerLine, HydraSymbol[] symbols, int[][] paylines, PhantomColor[] paylineColors, int[][] reelProbs)
 		{
-			HydraReelSet set = new HydraReelSet();
+			HydraReelSet set = CreateReelSet();
 			set.AttachHandleReelLandedEventDelegate(HandleReelLandedEvent);
 			set.AttachGetMultiplierForPayoutDelegate(GetMultiplierForPayout);
 			set.SetReelSetID(reelSetID);
@@ -198,12 +206,22 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			for (int reelIndex = 0; reelIndex < reelProbs.Length; reelIndex++)
 			{
 				HydraSlotReel reel = new HydraSlotReel(reelIndex, symbols, reelProbs[reelIndex], VISIBLE_ROWS, GetClipRectForReelOnSet(reelSetID, reelIndex));
-				reel.SetReelStopSound(assetMap_HydraBase.pSample_reelstop);
+				reel.SetReelStopSound(GetReelStopSound(reelIndex));
 				set.Add(reel);
 			}
 			set.AttachPaylineRenderer(new HydraPaylineRenderer(assetMap_HydraBase.paylineDrawable, assetMap_HydraBase.payboxDrawable));
 			set.Init();
 			pListReelSets.Add(set);
+		}
+
+		protected virtual HydraReelSet CreateReelSet()
+		{
+			return new HydraReelSet();
+		}
+
+		protected virtual PhantomSample GetReelStopSound(int reelIndex)
+		{
+			return assetMap_HydraBase.pSample_reelstop;
 		}
 
 		public virtual void InitButtons()
@@ -212,7 +230,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 
 		public virtual void InitPaycharts()
 		{
-			m_pPaychartObject = new HydraPaychart();
+			m_pPaychartObject = CreatePaychart();
 			m_pPaychartObject.SetPayglassDrawRect(GetReelPlateDrawRect());
 			PhantomTexture[] pTextures = GetBlankButtonTextures();
 			PhantomSample[] pSamples = { assetMap_HydraBase.pSample_helpPrevious, assetMap_HydraBase.pSample_helpReturnToGame, assetMap_HydraBase.pSample_helpNext };
@@ -221,6 +239,14 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 				m_pPaychartObject.ActivateNavigationButton(i, pTextures, pList_HydraPaychartCoords.At(i), pList_HydraPaychartCoords.At(i).Center(), pSamples[i]);
 			}
 			m_pPaychartObject.SetPaychartOpenSound(assetMap_HydraBase.pSample_help);
+		}
+
+		/// <summary>
+		/// A paychart without pages; a game with paychart art adds its pages.
+		/// </summary>
+		protected virtual HydraPaychart CreatePaychart()
+		{
+			return new HydraPaychart();
 		}
 
 		public virtual void InitCelebrations()
@@ -359,7 +385,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 		/// <summary>
 		/// Once every reel of the spinning set has landed, its lines and scatter are paid.
 		/// </summary>
-		protected void HandleReelLandedEvent(int reelIndex)
+		protected virtual void HandleReelLandedEvent(int reelIndex)
 		{
 			HydraReelSet pSet = pListReelSets.At(0);
 			if (!bSpinning || ++iReelsLanded < pSet.GetNumberOfReels())
@@ -431,7 +457,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			}
 		}
 
-		protected PhantomTexture[] GetBlankButtonTextures()
+		private PhantomTexture[] GetBlankButtonTextures()
 		{
 			PhantomTexture pBox = assetMap_HydraBase.pTexture_whiteBox;
 			return new PhantomTexture[] { pBox, CONFIG_UsingMouseOvers ? pBox : null, pBox, pBox };

@@ -22,27 +22,12 @@ namespace RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive
 		}
 
 		/// <summary>
-		/// The base symbols with their pays; those the map animates (only SymbolG, index 6) are
-		/// drawn as their main animation.
+		/// The symbols the map animates (only SymbolG, index 6) are drawn as their main animation.
 		/// </summary>
-		protected override HydraSymbol[] CreateSymbols()
+		protected override AnimatingTileMap GetSymbolAnimation(int iSymbol)
 		{
-			HydraSymbol[] pSymbols = base.CreateSymbols();
-			for (int i = 0; i < assetMap_BlazingSevensHotShotProgressive.pAnims_Main.Length; i++)
-			{
-				if (assetMap_BlazingSevensHotShotProgressive.pAnims_Main[i] == null)
-				{
-					continue;
-				}
-				int[] iPays = new int[mathModel.GetReelProbs(0).Length];
-				for (int j = 0; j < iPays.Length; j++)
-				{
-					iPays[j] = mathModel.GetSymbolPay(i, j);
-				}
-				pSymbols[i] = new HydraSymbol(i, assetMap_BlazingSevensHotShotProgressive.pAnims_Main[i], pSymbols[i].GetWidth(), pSymbols[i].GetHeight());
-				pSymbols[i].SetSymbolPay(iPays);
-			}
-			return pSymbols;
+			AnimatingTileMap[] pAnims = assetMap_BlazingSevensHotShotProgressive.pAnims_Main;
+			return iSymbol < pAnims.Length && pAnims[iSymbol] != null ? pAnims[iSymbol] : base.GetSymbolAnimation(iSymbol);
 		}
 	}
 }

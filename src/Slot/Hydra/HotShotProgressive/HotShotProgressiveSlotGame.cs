@@ -21,23 +21,11 @@ namespace RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive
 		}
 
 		/// <summary>
-		/// The base symbols with their pays, each of the first twelve drawn as its main symbol
-		/// animation of the map.
+		/// The first twelve symbols are drawn as their main symbol animation of the map.
 		/// </summary>
-		protected override HydraSymbol[] CreateSymbols()
+		protected override AnimatingTileMap GetSymbolAnimation(int iSymbol)
 		{
-			HydraSymbol[] pSymbols = base.CreateSymbols();
-			for (int i = 0; i < assetMap_HotShotProgressive.pAnims_Main.Length; i++)
-			{
-				int[] iPays = new int[mathModel.GetReelProbs(0).Length];
-				for (int j = 0; j < iPays.Length; j++)
-				{
-					iPays[j] = mathModel.GetSymbolPay(i, j);
-				}
-				pSymbols[i] = new HydraSymbol(i, assetMap_HotShotProgressive.pAnims_Main[i], pSymbols[i].GetWidth(), pSymbols[i].GetHeight());
-				pSymbols[i].SetSymbolPay(iPays);
-			}
-			return pSymbols;
+			return iSymbol < assetMap_HotShotProgressive.pAnims_Main.Length ? assetMap_HotShotProgressive.pAnims_Main[iSymbol] : base.GetSymbolAnimation(iSymbol);
 		}
 	}
 }

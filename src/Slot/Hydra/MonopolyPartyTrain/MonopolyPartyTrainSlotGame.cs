@@ -38,17 +38,16 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 		}
 
 		/// <summary>
-		/// The map's symbol art, in its symbol order, with the document's pays.
+		/// The map's symbol art, in its symbol order.
 		/// </summary>
+		protected override AnimatingTileMap GetSymbolAnimation(int iSymbol)
+		{
+			return iSymbol < pAssetMap.pAnimTileMap_MainStaticSymbols.Length ? pAssetMap.pAnimTileMap_MainStaticSymbols[iSymbol] : base.GetSymbolAnimation(iSymbol);
+		}
+
 		protected override HydraSymbol[] CreateSymbols()
 		{
 			HydraSymbol[] pSymbols = base.CreateSymbols();
-			int[][] iPays = pAssetMap.GetMonopolyMathLoader().GetSymbolPayArray(0);
-			for (int i = 0; i < pAssetMap.pAnimTileMap_MainStaticSymbols.Length; i++)
-			{
-				pSymbols[i] = new HydraSymbol(i, pAssetMap.pAnimTileMap_MainStaticSymbols[i], pSymbols[i].GetWidth(), pSymbols[i].GetHeight());
-				pSymbols[i].SetSymbolPay(iPays[i]);
-			}
 			pSymbols[SYMBOL_WILD].SetWildBehavior(true, true);
 			return pSymbols;
 		}
@@ -65,9 +64,13 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 				UpdatePickemBonus();
 				return;
 			}
-			bool bWasSpinning = pListReelSets.At(0).IsSpinning();
 			base.UpdateGame();
-			if (bWasSpinning && !pListReelSets.At(0).IsSpinning() && CountBonusSymbols() >= BONUS_SYMBOLS_TO_TRIGGER)
+		}
+
+		protected override void HandleReelLandedEvent(int reelIndex)
+		{
+			base.HandleReelLandedEvent(reelIndex);
+			if (!pListReelSets.At(0).IsSpinning() && CountBonusSymbols() >= BONUS_SYMBOLS_TO_TRIGGER)
 			{
 				StartPickemBonus();
 			}

@@ -27,25 +27,16 @@ namespace RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD
 		}
 
 		/// <summary>
-		/// A symbol for each symbol ID, drawn from the map's base-game animations at the size of a
-		/// reel's row, with the pays of the math.
+		/// The symbols of WildShootoutSlotEnumsHD are drawn as the map's base-game animations.
 		/// </summary>
+		protected override AnimatingTileMap GetSymbolAnimation(int iSymbol)
+		{
+			return iSymbol < WildShootoutSlotEnumsHD.SYMBOL_COUNT ? assetMap_WildShootout.pAnims_Main[iSymbol] : base.GetSymbolAnimation(iSymbol);
+		}
+
 		protected override HydraSymbol[] CreateSymbols()
 		{
-			int iReels = mathModel.GetReelProbs(0).Length;
-			int[][] iSymbolPays = new int[PhantomMathModel.MAX_SYMBOL_COUNT][];
-			for (int i = 0; i < iSymbolPays.Length; i++)
-			{
-				iSymbolPays[i] = new int[iReels];
-			}
-			mathModel.InitSymbolPays(iSymbolPays);
-			PhantomRect pRect_Reel = GetClipRectForReelOnSet(0, 0);
-			HydraSymbol[] pSymbols = new HydraSymbol[WildShootoutSlotEnumsHD.SYMBOL_COUNT];
-			for (int i = 0; i < pSymbols.Length; i++)
-			{
-				pSymbols[i] = new HydraSymbol(i, assetMap_WildShootout.pAnims_Main[i], pRect_Reel.w, pRect_Reel.h / VISIBLE_ROWS);
-				pSymbols[i].SetSymbolPay(iSymbolPays[i]);
-			}
+			HydraSymbol[] pSymbols = base.CreateSymbols();
 			pSymbols[WildShootoutSlotEnumsHD.SYMBOL_WILD].SetWildBehavior(true, true);
 			pSymbols[WildShootoutSlotEnumsHD.SYMBOL_SHERIFF_WILD].SetWildBehavior(true, true);
 			pSymbols[WildShootoutSlotEnumsHD.SYMBOL_SHERIFF_TOP_WILD].SetWildBehavior(true, true);

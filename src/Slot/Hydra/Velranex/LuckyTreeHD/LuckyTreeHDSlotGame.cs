@@ -33,48 +33,27 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD
 			return pSymbols;
 		}
 
-		/// <summary>
-		/// The reel set of the game's own rule, each reel with its own stop sound.
-		/// </summary>
-		protected override void InitReelSet(int reelSetID, long betPerLine, HydraSymbol[] symbols, int[][] paylines, PhantomColor[] paylineColors, int[][] reelProbs)
+		protected override HydraReelSet CreateReelSet()
 		{
-			LuckyTreeHDHydraReelSet set = new LuckyTreeHDHydraReelSet();
-			set.AttachHandleReelLandedEventDelegate(HandleLuckyTreeReelLandedEvent);
-			set.AttachGetMultiplierForPayoutDelegate(GetMultiplierForPayout);
-			set.SetReelSetID(reelSetID);
-			set.SetBetPerLine(betPerLine);
-			set.SetPaylinesBetCount(m_iPaylinesBetCount);
-			set.AttachPaylineShapes(paylines);
-			set.AttachPaylineColors(paylineColors);
-			for (int reelIndex = 0; reelIndex < reelProbs.Length; reelIndex++)
-			{
-				HydraSlotReel reel = new HydraSlotReel(reelIndex, symbols, reelProbs[reelIndex], VISIBLE_ROWS, GetClipRectForReelOnSet(reelSetID, reelIndex));
-				reel.SetReelStopSound(assetMap_LuckyTree.pSamples_rstop[reelIndex]);
-				set.Add(reel);
-			}
-			set.AttachPaylineRenderer(new HydraPaylineRenderer(assetMap_HydraBase.paylineDrawable, assetMap_HydraBase.payboxDrawable));
-			set.Init();
-			pListReelSets.Add(set);
+			return new LuckyTreeHDHydraReelSet();
+		}
+
+		protected override PhantomSample GetReelStopSound(int reelIndex)
+		{
+			return assetMap_LuckyTree.pSamples_rstop[reelIndex];
 		}
 
 		/// <summary>
 		/// The pay chart compositions are the pages, over the reels.
 		/// </summary>
-		public override void InitPaycharts()
+		protected override HydraPaychart CreatePaychart()
 		{
-			m_pPaychartObject = new LuckyTreeHDHydraPaychart();
-			m_pPaychartObject.SetPayglassDrawRect(GetReelPlateDrawRect());
+			LuckyTreeHDHydraPaychart pPaychart = new LuckyTreeHDHydraPaychart();
 			foreach (AnimatingAEComposition pPage in assetMap_LuckyTree.aeComp_PayCharts)
 			{
-				m_pPaychartObject.AddPaychartPageSprite(PhantomSpriteFactory.CreateAnimatingAECompSprite(pPage, GetReelPlateDrawRect().Center(), 1.0f));
+				pPaychart.AddPaychartPageSprite(PhantomSpriteFactory.CreateAnimatingAECompSprite(pPage, GetReelPlateDrawRect().Center(), 1.0f));
 			}
-			PhantomTexture[] pTextures = GetBlankButtonTextures();
-			PhantomSample[] pSamples = { assetMap_HydraBase.pSample_helpPrevious, assetMap_HydraBase.pSample_helpReturnToGame, assetMap_HydraBase.pSample_helpNext };
-			for (int i = 0; i < pSamples.Length; i++)
-			{
-				m_pPaychartObject.ActivateNavigationButton(i, pTextures, pList_HydraPaychartCoords.At(i), pList_HydraPaychartCoords.At(i).Center(), pSamples[i]);
-			}
-			m_pPaychartObject.SetPaychartOpenSound(assetMap_HydraBase.pSample_help);
+			return pPaychart;
 		}
 
 		/// <summary>
@@ -94,9 +73,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD
 		/// Once the last reel has landed and the lines are paid, each symbol of a winning line
 		/// plays its own composition.
 		/// </summary>
-		private void HandleLuckyTreeReelLandedEvent(int reelIndex)
+		protected override void HandleReelLandedEvent(int reelIndex)
 		{
-			HandleReelLandedEvent(reelIndex);
+			base.HandleReelLandedEvent(reelIndex);
 			HydraReelSet pSet = pListReelSets.At(0);
 			if (pSet.IsSpinning())
 			{
