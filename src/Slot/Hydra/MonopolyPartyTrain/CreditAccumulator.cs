@@ -18,6 +18,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 		private readonly PhantomSprite pSprite_Text;
 		private readonly List<Countup> pList_Countups = new List<Countup>();
 		private long lAwarded;
+		private long lCounted;
 
 		public CreditAccumulator(PhantomSprite sprite)
 		{
@@ -39,16 +40,16 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 			long lShown = lAwarded;
 			foreach (Countup pCountup in pList_Countups.ToArray())
 			{
-				float t = pCountup.fDuration <= 0 ? 1.0f : System.Math.Max(0.0f, System.Math.Min(1.0f, (fTime - pCountup.fStartTime) / pCountup.fDuration));
-				if (fTime >= pCountup.fStartTime + pCountup.fDuration)
+				float t = fTime < pCountup.fStartTime ? 0.0f : pCountup.fDuration <= 0 ? 1.0f : System.Math.Min(1.0f, (fTime - pCountup.fStartTime) / pCountup.fDuration);
+				lShown += (long)(pCountup.lAmount * (double)t);
+				if (t >= 1.0f)
 				{
 					lAwarded += pCountup.lAmount;
 					pList_Countups.Remove(pCountup);
-					t = 1.0f;
 				}
-				lShown += (long)(pCountup.lAmount * (double)t);
 			}
-			pSprite_Text.SetText(PhantomUtil.GetFormattedCreditsString(lShown));
+			lCounted = lShown;
+			pSprite_Text.SetText(PhantomUtil.GetFormattedCreditsString(lCounted));
 		}
 
 		/// <summary>
@@ -61,7 +62,16 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 				lAwarded += pCountup.lAmount;
 			}
 			pList_Countups.Clear();
-			pSprite_Text.SetText(PhantomUtil.GetFormattedCreditsString(lAwarded));
+			lCounted = lAwarded;
+			pSprite_Text.SetText(PhantomUtil.GetFormattedCreditsString(lCounted));
+		}
+
+		/// <summary>
+		/// What the count shows now.
+		/// </summary>
+		public long GetCountedCredits()
+		{
+			return lCounted;
 		}
 	}
 }

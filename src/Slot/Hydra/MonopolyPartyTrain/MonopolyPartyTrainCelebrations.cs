@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 {
 	/// <summary>
@@ -9,15 +7,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 	/// </summary>
 	public class MonopolyPartyTrainCelebrations : HydraSlotCelebrations
 	{
-		private class Countup
-		{
-			public long lAmount;
-			public long lPaid;
-			public float fDuration;
-			public float fStartTime;
-		}
-
-		private readonly List<Countup> pList_Countups = new List<Countup>();
+		private readonly CreditAccumulator pAccumulator = new CreditAccumulator(new PhantomSprite());
+		private long lPaid;
 
 		public MonopolyPartyTrainCelebrations(bool showingCash) : base(showingCash)
 		{
@@ -25,29 +16,13 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 
 		public void AddToAccumulator(float duration, long amount, float startTime)
 		{
-			Countup pCountup = new Countup();
-			pCountup.lAmount = amount;
-			pCountup.fDuration = duration;
-			pCountup.fStartTime = startTime;
-			pList_Countups.Add(pCountup);
+			pAccumulator.Add(amount, duration, startTime);
 		}
 
 		public void UpdateAccumulator()
 		{
-			float fTime = PhantomUtil.PhantomGetTimeMS();
-			foreach (Countup pCountup in pList_Countups.ToArray())
-			{
-				if (fTime < pCountup.fStartTime)
-				{
-					continue;
-				}
-				float t = pCountup.fDuration <= 0 ? 1.0f : System.Math.Min(1.0f, (fTime - pCountup.fStartTime) / pCountup.fDuration);
-				Pay(pCountup, (long)(pCountup.lAmount * (double)t));
-				if (t >= 1.0f)
-				{
-					pList_Countups.Remove(pCountup);
-				}
-			}
+			pAccumulator.Update();
+			PayCounted();
 		}
 
 		/// <summary>
@@ -55,17 +30,14 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 		/// </summary>
 		public void AwardRemainingCredits()
 		{
-			foreach (Countup pCountup in pList_Countups)
-			{
-				Pay(pCountup, pCountup.lAmount);
-			}
-			pList_Countups.Clear();
+			pAccumulator.AwardRemainingCredits();
+			PayCounted();
 		}
 
-		private static void Pay(Countup pCountup, long lCounted)
+		private void PayCounted()
 		{
-			PlayerInfo.Credits += lCounted - pCountup.lPaid;
-			pCountup.lPaid = lCounted;
+			PlayerInfo.Credits += pAccumulator.GetCountedCredits() - lPaid;
+			lPaid = pAccumulator.GetCountedCredits();
 		}
 	}
 }
