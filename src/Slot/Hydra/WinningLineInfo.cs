@@ -39,19 +39,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			pList_WinningSymbolIndexes.Add(symbolIndex);
 		}
 
-		public PhantomArrayList<int> GetWinningSymbols()
-		{
-			return pList_WinningSymbolIndexes;
-		}
-
 		public void SetWinningHydraSymbol(HydraSymbol symbol)
 		{
 			pWinningSymbol = symbol;
-		}
-
-		public HydraSymbol GetWinningHydraSymbol()
-		{
-			return pWinningSymbol;
 		}
 	}
 }
