@@ -14,21 +14,25 @@ namespace Host
     /// <summary>
     /// Starts the app as the player and the native layer would: the server stand-in at the address the
     /// startup JSON names, the startup scene, the startup message, then frames. Reads commands from
-    /// standard input: frames N, tap PATH, type PATH TEXT, click X Y, show, draws, quit.
+    /// standard input: frames N, tap PATH, type PATH TEXT, click X Y, show, draws, quit. With --development
+    /// it runs as a Unity development build.
     /// </summary>
     public static class Program
     {
         private const int IDLE_FRAMES = 600;
+        private const string DEVELOPMENT = "--development";
 
         public static int Main(string[] args)
         {
-            string startupJson = File.ReadAllText(args.Length > 0 ? args[0] : Path.Combine(Project.Root, "host", "startup.json"));
+            string[] files = args.Where(arg => arg != DEVELOPMENT).ToArray();
+            string startupJson = File.ReadAllText(files.Length > 0 ? files[0] : Path.Combine(Project.Root, "host", "startup.json"));
             int port = new Uri((string)JObject.Parse(startupJson)["server_url"]).Port;
 
             using (GameServer server = new GameServer(Project.ServerData, port))
             {
                 StandIn.StreamingAssetsPath = Project.StreamingAssets;
                 StandIn.EchoLog = true;
+                StandIn.DevelopmentBuild = args.Contains(DEVELOPMENT);
                 Scenes.Register();
                 StandIn.LoadScene(Scenes.STARTUP);
                 NativeLayer.SendStartup(startupJson);

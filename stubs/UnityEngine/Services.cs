@@ -37,7 +37,7 @@ namespace UnityEngine
     {
         public static bool isDebugBuild
         {
-            get { return false; }
+            get { return StandIn.DevelopmentBuild; }
         }
 
         public static void Log(object message)

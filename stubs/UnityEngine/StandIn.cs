@@ -36,6 +36,9 @@ namespace UnityEngine
         /// <summary>Debug messages are printed to standard output as well (the host's setting).</summary>
         public static bool EchoLog;
 
+        /// <summary>The player runs as a development build: what Debug.isDebugBuild answers (the host's setting).</summary>
+        public static bool DevelopmentBuild;
+
         public static IEnumerable<GameObject> Roots
         {
             get { return s_Roots.ToArray(); }
@@ -241,6 +244,7 @@ namespace UnityEngine
             Draws.Clear();
             Log.Clear();
             OpenedUrls.Clear();
+            DevelopmentBuild = false;
             ActiveScene = null;
             Time.s_Time = 0;
             Time.s_DeltaTime = 0;

@@ -3,7 +3,9 @@ using UnityEngine;
 
 namespace RENNOTIA.Foundation.P4F.Lobby {
 	/// <summary>
-	/// A menu of game tiles in pages, one shown at a time, with a page marker for each page.
+	/// A menu of game tiles in pages, one shown at a time, with a page marker for each page. The pages
+	/// stand side by side, a page parent's width apart, and the page parent moves to the selected one,
+	/// as a paged scroll view does, so every page stays active and its tiles' countdowns run.
 	/// </summary>
 	public class GameMenu : MonoBehaviour {
 
@@ -51,14 +53,19 @@ namespace RENNOTIA.Foundation.P4F.Lobby {
 		void AddPage () {
 			GameObject page = new GameObject("Page", typeof(RectTransform));
 			page.transform.SetParent(pageParent, false);
+			((RectTransform)page.transform).anchoredPosition = new Vector2(pages.Count * PageWidth, 0);
 			pages.Add(page);
 			pageMarkers.Add(Instantiate(pageMarkerPrefab, pageMarkerParent));
 		}
 
+		float PageWidth {
+			get { return ((RectTransform)pageParent).rect.width; }
+		}
+
 		void SelectPage (int page) {
 			selectedPage = page;
+			((RectTransform)pageParent).anchoredPosition = new Vector2(-page * PageWidth, 0);
 			for (int i = 0; i < pages.Count; i++) {
-				pages[i].SetActive(i == page);
 				pageMarkers[i].PageSelected(i == page);
 			}
 		}

@@ -113,10 +113,12 @@ namespace Games.Tests
         }
 
         [Fact]
-        public void APremiumTileCountsDownThenShowsExpiredAndDisablesItsButton()
+        public void PremiumTilesCountDownOnEveryPageThenShowExpiredAndDisableTheirButtons()
         {
             StartLobby();
+            GameMenu menu = Menu(MAIN);
             LobbyTile premium = Tile(MAIN, "LuckyTreeHD");
+            LobbyTile secondPage = Tile(MAIN, "WinningTimes");
             Text timeRemaining = premium.transform.Find("TimeRemaining").GetComponent<Text>();
             Assert.Matches("^00:00:0[23]$", timeRemaining.text);
             Assert.True(premium.transform.Find("TimeRemainingLabel").gameObject.activeSelf);
@@ -124,29 +126,41 @@ namespace Games.Tests
             RunMilliseconds(1000);
             Assert.Matches("^00:00:0[12]$", timeRemaining.text);
             Assert.True(premium.GetComponent<Button>().interactable);
+            Tap(menu.transform.Find("NextPageButton"));
+            Tap(menu.transform.Find("PreviousPageButton"));
 
             RunMilliseconds(2000);
             Assert.Equal("Expired", timeRemaining.text);
             Assert.False(premium.transform.Find("TimeRemainingLabel").gameObject.activeSelf);
             Assert.False(premium.GetComponent<Button>().interactable);
+            Assert.True(secondPage.GetComponent<Button>().interactable);
+
+            RunMilliseconds(2000);
+            Assert.Equal("Expired", TextAt(secondPage.gameObject, "TimeRemaining"));
+            Assert.False(secondPage.GetComponent<Button>().interactable);
         }
 
         [Fact]
-        public void PageButtonsShowOnePageAtATimeAndItsMarkerIsSelected()
+        public void PageButtonsMoveThePagesToOnePageAtATimeAndItsMarkerIsSelected()
         {
             StartLobby();
             GameMenu menu = Menu(MAIN);
+            RectTransform pages = (RectTransform)menu.transform.Find("Pages");
             PageMarker[] markers = menu.GetComponentsInChildren<PageMarker>();
             Assert.Equal(2, markers.Length);
 
+            RectTransform first = (RectTransform)Tile(MAIN, "ZeusII").transform.parent;
+            RectTransform second = (RectTransform)Tile(MAIN, "WinningTimes").transform.parent;
             Tap(menu.transform.Find("NextPageButton"));
             Tap(menu.transform.Find("NextPageButton"));
-            Assert.Equal(new[] { "WinningTimes" }, menu.GetComponentsInChildren<LobbyTile>().Select(tile => tile.name));
+            Assert.Equal(0, pages.anchoredPosition.x + second.anchoredPosition.x);
+            Assert.NotEqual(0, pages.anchoredPosition.x + first.anchoredPosition.x);
             Assert.Same(markers[0].pageMarkerUnselectedSprite, markers[0].pageMarkerImage.sprite);
             Assert.Same(markers[1].pageMarkerSelectedSprite, markers[1].pageMarkerImage.sprite);
 
             Tap(menu.transform.Find("PreviousPageButton"));
-            Assert.Equal(4, menu.GetComponentsInChildren<LobbyTile>().Length);
+            Assert.Equal(0, pages.anchoredPosition.x + first.anchoredPosition.x);
+            Assert.NotEqual(0, pages.anchoredPosition.x + second.anchoredPosition.x);
             Assert.Same(markers[0].pageMarkerSelectedSprite, markers[0].pageMarkerImage.sprite);
             Assert.Same(markers[1].pageMarkerUnselectedSprite, markers[1].pageMarkerImage.sprite);
         }

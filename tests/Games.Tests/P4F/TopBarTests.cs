@@ -15,6 +15,7 @@ namespace Games.Tests
             TopBar bar = Object.FindObjectOfType<TopBar>();
             Assert.Equal(new[] { "5", "250,000", "750" }, new[] { bar.levelNumberText.text, bar.creditsText.text, bar.xpText.text });
             Assert.Equal(100, bar.progressBar.anchoredPosition.x);
+            Assert.False(bar.debugButton.gameObject.activeSelf);
 
             GameObject award = Dialog("Credit Award");
             Assert.Equal("You have been awarded 12,500 credits!", TextAt(award, "Message"));
@@ -45,8 +46,9 @@ namespace Games.Tests
         }
 
         [Fact]
-        public void TheButtonsOpenTheirScreens()
+        public void TheButtonsOpenTheirScreensAndADevelopmentBuildShowsTheDebugButton()
         {
+            StandIn.DevelopmentBuild = true;
             HotOfferManager.SetOffer(60000);
             StartLobby();
             Object.FindObjectOfType<Play4FunBuyCredits>().Close();
@@ -63,6 +65,7 @@ namespace Games.Tests
             Tap(bar.hotOfferButton);
             Assert.Equal(2, StandIn.Roots.Count(root => root.GetComponent<Play4FunBuyCredits>() != null));
 
+            Assert.True(bar.debugButton.gameObject.activeSelf);
             Tap(bar.debugButton);
             Assert.Contains("Level: 5", TextAt(Dialog("Debug"), "Message"));
 
