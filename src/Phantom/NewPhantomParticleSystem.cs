@@ -56,11 +56,6 @@ namespace RENNOTIA.Foundation
 			bNewStyleClipping = true;
 		}
 
-		public bool IsEmitting()
-		{
-			return bEmitting;
-		}
-
 		public void Start(float fTime)
 		{
 			bEmitting = true;

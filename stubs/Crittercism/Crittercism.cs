@@ -1,4 +1,4 @@
-// Stand-in for the Crittercism (Apteligent) Android crash-reporting plug-in. Nothing leaves the
+// Stand-in for the Crittercism Android crash-reporting plug-in. Nothing leaves the
 // machine: each call is recorded in Calls, and transaction values are kept in memory.
 using System;
 using System.Collections.Generic;

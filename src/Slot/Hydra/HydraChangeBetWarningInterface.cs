@@ -10,7 +10,6 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 	public class HydraChangeBetWarningInterface
 	{
 		public const int CHOICE_YES = 0;
-		public const int CHOICE_NO = 1;
 
 		private readonly PhantomSprite pSprite_Backdrop = new PhantomSprite();
 		private readonly PhantomSprite pSprite_Popup = new PhantomSprite();

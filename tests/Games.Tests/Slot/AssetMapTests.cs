@@ -79,7 +79,9 @@ namespace Games.Tests
 
             PhantomSprite plate = map.GetStaticReelPlate(0);
             Assert.Equal(0.05f, plate.GetMidPosition().x, 3);
-            Assert.Equal(map.GetClipRectForReel(1).y, map.GetClipRectForReel(1).y);
+            PhantomRect clip = map.GetClipRectForReel(1);
+            Assert.Equal(0.8f, clip.x, 4);
+            Assert.Equal(-0.0026f, clip.y, 4);
             AssertPlays(map.GetReelStopSample());
             Assert.NotNull(map.GetMonopolyMathLoader());
         }

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Games.Tests
 {
-    /// <summary>The first commit's reel sets, symbols, paycharts, renderers and celebrations on the Hydra engine.</summary>
+    /// <summary>The Hydra games' reel sets, symbols, paycharts, renderers and celebrations.</summary>
     public class HydraPartsTests : World
     {
         private static PhantomTexture Tex(string name)
