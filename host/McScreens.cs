@@ -101,7 +101,9 @@ namespace Host
             screens.groupsPrefab = Ui("Groups", null, typeof(Image));
 
             screens.tableView = Sized(Ui("TableView", null), WIDTH, ROW_HEIGHT).gameObject;
-            screens.gridView = Ui("GridView", null);
+            screens.gridView = Ui("GridView", null, typeof(GridLayoutGroup));
+            Sized(screens.gridView, WIDTH, 0);
+            screens.gridView.GetComponent<GridLayoutGroup>().cellSize = new Vector2(WIDTH / 2, 640);
             screens.groupHeaderCell = Sized(Ui("GroupHeaderCell", null, typeof(Image)), WIDTH, 200).gameObject;
             screens.collectionHeaderCell = Cell("CollectionHeaderCell", "CollectionHeaderBg", "CollectionTitleText",
                                                 "Thumbnail", "AccessoryImage", "TitleText", "SummaryText", "CellSeparator");

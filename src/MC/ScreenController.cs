@@ -564,6 +564,20 @@ namespace RENNOTIA.Foundation.MC
 
                 Utils.DownloadImage(entryHeader.thumbnailURL, tableCell.GetComponent<Image>());
             }
+
+            // Grid rows count towards the group height so the scroll area covers every grid item.
+            var grid = gridViewObject.GetComponent<GridLayoutGroup>();
+            var itemCount = group.collections[0].EntryHeaders.Count;
+            if (itemCount > 0)
+            {
+                var columns = grid.constraint == GridLayoutGroup.Constraint.FixedColumnCount
+                    ? grid.constraintCount
+                    : Mathf.Max(1, Mathf.FloorToInt((gridViewObject.GetComponent<RectTransform>().rect.width - grid.padding.horizontal + grid.spacing.x) / (grid.cellSize.x + grid.spacing.x)));
+                var rows = grid.constraint == GridLayoutGroup.Constraint.FixedRowCount
+                    ? grid.constraintCount
+                    : (itemCount + columns - 1) / columns;
+                rowHeight += grid.padding.vertical + (int)(rows * grid.cellSize.y + (rows - 1) * grid.spacing.y);
+            }
         }
 
 

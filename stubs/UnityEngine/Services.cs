@@ -140,6 +140,11 @@ namespace UnityEngine
             return a > b ? a : b;
         }
 
+        public static int Max(int a, int b)
+        {
+            return a > b ? a : b;
+        }
+
         public static int FloorToInt(float f)
         {
             return (int)Math.Floor(f);

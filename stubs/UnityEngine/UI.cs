@@ -204,6 +204,49 @@ namespace UnityEngine.UI
         }
     }
 
+    /// <summary>The grid's layout settings as plain values; the stand-in lays nothing out.</summary>
+    public class GridLayoutGroup : Behaviour
+    {
+        public enum Constraint
+        {
+            Flexible,
+            FixedColumnCount,
+            FixedRowCount
+        }
+
+        [SerializeField] private RectOffset m_Padding = new RectOffset();
+        [SerializeField] private Vector2 m_CellSize = new Vector2(100, 100);
+        [SerializeField] private Vector2 m_Spacing = Vector2.zero;
+        [SerializeField] private Constraint m_Constraint;
+        [SerializeField] private int m_ConstraintCount = 2;
+
+        public RectOffset padding
+        {
+            get { return m_Padding; }
+        }
+
+        public Vector2 cellSize
+        {
+            get { return m_CellSize; }
+            set { m_CellSize = value; }
+        }
+
+        public Vector2 spacing
+        {
+            get { return m_Spacing; }
+        }
+
+        public Constraint constraint
+        {
+            get { return m_Constraint; }
+        }
+
+        public int constraintCount
+        {
+            get { return m_ConstraintCount; }
+        }
+    }
+
     public class CanvasScaler : Behaviour
     {
         public enum ScaleMode

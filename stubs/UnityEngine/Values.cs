@@ -176,6 +176,26 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>A layout's padding on each side, in pixels.</summary>
+    [Serializable]
+    public class RectOffset
+    {
+        public int left;
+        public int right;
+        public int top;
+        public int bottom;
+
+        public int horizontal
+        {
+            get { return left + right; }
+        }
+
+        public int vertical
+        {
+            get { return top + bottom; }
+        }
+    }
+
     [Serializable]
     public struct Rect
     {

@@ -109,6 +109,8 @@ namespace Games.Tests
             Assert.False(Child(screens.tableViewPanel.transform, 0).gameObject.activeSelf);
             Transform grid = Child(screens.tableViewPanel.transform, 1, 0);
             Assert.Equal(new[] { "thumb.png", "more.png" }, grid.Cast<Transform>().Select(cell => ImageOf(cell)));
+            // One row of two 640 high cells, taller than the 600 high content area
+            Assert.Equal(640, screens.tablePanelTransform.sizeDelta.y);
             Assert.Equal(Blue, groups.GetChild(1).GetComponent<Image>().color);
             Assert.Equal(Color.white, groups.GetChild(1).GetComponentInChildren<Text>().color);
             Assert.Equal(new Color(0, 0, 0), groups.GetChild(0).GetComponent<Image>().color);
