@@ -172,6 +172,12 @@ namespace RENNOTIA.Foundation.MC
                 waitMessage.gameObject.SetActive(false);
             }
 
+            // Remove cells left from a previous search before adding the new ones.
+            foreach (var oldCell in this.searchResult.GetComponentsInChildren<SearchResultCell>(true))
+            {
+                Destroy(oldCell.gameObject);
+            }
+
             foreach (var entryHeader in searchResult.entryHeaders)
             {
                 // Game entries pass the game name as the cell content and need gameInfo set;

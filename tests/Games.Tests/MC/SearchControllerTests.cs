@@ -31,6 +31,10 @@ namespace Games.Tests
             Assert.Equal("thumb.png", ImageOf(cells[0].thumbnail));
             Assert.Null(ImageOf(cells[1].thumbnail));
             Assert.Equal(0, cells[1].thumbnail.color.a);
+
+            // A second search replaces the first one's cells
+            Search("show");
+            Assert.Equal(new[] { "Show", "Slots" }, search.searchResult.GetComponentsInChildren<SearchResultCell>().Select(cell => cell.title.text));
         }
 
         [Theory]
