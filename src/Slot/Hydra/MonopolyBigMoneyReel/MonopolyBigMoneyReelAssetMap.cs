@@ -942,8 +942,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
 				pSamples_BillSlide[j] = new PhantomSample[2];
 			}
 
-			// Slot 20 is the one index the tile-map loop leaves empty; it gets a default tile map.
-			pAnimTileMap_FreeStaticSymbols[20] = new AnimatingTileMap();
+			// Slot 20 is the one index the tile-map loop leaves empty; it is built from FreeTileMapData[20] here.
+			pAnimTileMap_FreeStaticSymbols[20] = new AnimatingTileMap( GetPhantomTileMap( FreeTileMapData[20] ), null, 0, 0, 0, fStandard_Anim_FPS );
             // Phantom audio
 			pSample_AwardSparkle = GetPhantomSample( "SND_AwardSparkle" );
 
