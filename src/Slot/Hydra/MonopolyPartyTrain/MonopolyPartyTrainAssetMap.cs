@@ -389,6 +389,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             assetConfig.AddFileToLoad(new WrappedAssetData("CPickFiveXAECompData", typeof(AnimatingAEComposition), this.viewWidth, this.viewHeight));
             assetConfig.AddFileToLoad(new WrappedAssetData("CPickTenXAECompData", typeof(AnimatingAEComposition), this.viewWidth, this.viewHeight));
             assetConfig.AddFileToLoad(new WrappedAssetData("CPickTwentyXAECompData", typeof(AnimatingAEComposition), this.viewWidth, this.viewHeight));
+            assetConfig.AddFileToLoad(new WrappedAssetData("CPickThirtyXAECompData", typeof(AnimatingAEComposition), this.viewWidth, this.viewHeight));
             assetConfig.AddFileToLoad(new WrappedAssetData("CPickWild1AECompData", typeof(AnimatingAEComposition), this.viewWidth, this.viewHeight));
             assetConfig.AddFileToLoad(new WrappedAssetData("CPickWild2AECompData", typeof(AnimatingAEComposition), this.viewWidth, this.viewHeight));
             assetConfig.AddFileToLoad(new WrappedAssetData("RollDiceButtonRiseAECompData", typeof(AnimatingAEComposition), this.viewWidth, this.viewHeight));
