@@ -285,6 +285,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         {
             if (this._bInstaSpinsEnabled)
             {
+                this.UpdateTallyForPickedPrize();
                 return 0f;
             }
 
