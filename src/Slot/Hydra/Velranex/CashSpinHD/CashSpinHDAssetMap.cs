@@ -264,8 +264,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpinHD {
 			pAnims_Main[1] = new AnimatingTileMap (pTileMap_MainStaticSymbols, null, 1, 0, 0, 16, false);
 			pAnims_Main[2] = new AnimatingTileMap (pTileMap_MainStaticSymbols, null, 2, 0, 0, 16, false);
 			pAnims_Main[3] = new AnimatingTileMap (pTileMap_MainStaticSymbols, null, 3, 0, 0, 16, false);
-			// Unlike its neighbours, slot 4 gets no tile map.
-			pAnims_Main[4] = new AnimatingTileMap (null, null, 4, 0, 0, 16, false);
+			// Like its neighbours, slot 4 uses the main static symbol tile map.
+			pAnims_Main[4] = new AnimatingTileMap (pTileMap_MainStaticSymbols, null, 4, 0, 0, 16, false);
 			// Slots 5 to 10 leave out the last argument, so they take the constructor's default
 			// for it instead of false.
 			pAnims_Main[5] = new AnimatingTileMap (pTileMap_MainStaticSymbols, null, 5, 0, 0, 16);
