@@ -301,8 +301,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.DFDC.EightyEightFortunes
 			pTexture_JackpotBG = GetPhantomTextureFromJSON("JackpotFeatureBackground");
 			pTexture_ReelWayL = GetPhantomTextureFromJSON("ReelWaysLeft");
 			pTexture_ReelWayR = GetPhantomTextureFromJSON("ReelWaysRight");
-			pTexture_Credits = GetPhantomTextureFromJSON("BaseBetMeter");
-			pTexture_Bet = GetPhantomTextureFromJSON("BaseCreditMeter");
+			pTexture_Credits = GetPhantomTextureFromJSON("BaseCreditMeter");
+			pTexture_Bet = GetPhantomTextureFromJSON("BaseBetMeter");
 			pTexture_Win = GetPhantomTextureFromJSON("BaseWinMeter");
 			pTexture_InfoTextBabyPickem = GetPhantomTextureFromJSON("FeatureInfoText");
 			pTexture_PlaqueBorder = GetPhantomTextureFromJSON("PlaqueBorder");
