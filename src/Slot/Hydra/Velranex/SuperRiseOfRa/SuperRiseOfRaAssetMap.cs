@@ -490,6 +490,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.SuperRiseOfRa {
             // The trailing underscore is part of the font name and must be kept.
             this.pFont_RaJackpot = base.GetPhantomFont("Font1", "RaJackpot_");
             this.pTexture_BaseBackGround = base.GetPhantomTextureFromJSON("BaseBackGround");
+            this.pTexture_FSBackground = base.GetPhantomTextureFromJSON("FSBackground");
             this.pTexture_PickUmBackground = base.GetPhantomTextureFromJSON("PickUmBackground");
             this.pTexture_WildSymbolA = base.GetPhantomTextureFromJSON("WildSymbolA");
             // Each base info text side has two textures. Index 0 is the plain name and index 1 is
