@@ -326,6 +326,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.Titanic {
 			pSamples_Stingers[1] = pSamples_Stingers[2] = pSamples_Stingers[3] = pSamples_Stingers[4] = 
 				pSamples_Stingers[5] = pSamples_Stingers[6] = pSamples_Stingers[7] = pSamples_Stingers[8] = pSamples_Stingers[0];
 			pSample_TI_BG_ReelSpin_AmbienceLoop = GetPhantomSample("SND_TI_BG_ReelSpin_AmbienceLoop");
+			pSample_TI_BG_ReelSpin_MusicLoop = GetPhantomSample("SND_TI_BG_ReelSpin_MusicLoop");
 			// The storyboard music uses the numbered _01 and _02 loops. Slot 0 is _01 and slot 1
 			// is _02.
 			pSamples_StoryboardMusic = new PhantomSample[2];
