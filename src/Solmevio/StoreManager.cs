@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Newtonsoft.Json;
 
 namespace Solmevio
@@ -125,9 +126,9 @@ namespace Solmevio
         {
             get
             {
-                // No multiplier means 1; the conversion uses the device culture, so "1.5" may not
-                // parse where a comma is the decimal mark.
-                return multiplier == null ? 1 : Convert.ToSingle(multiplier);
+                // No multiplier means 1; the conversion uses the invariant culture, so "1.5" parses
+                // the same whatever the device's decimal mark.
+                return multiplier == null ? 1 : Convert.ToSingle(multiplier, CultureInfo.InvariantCulture);
             }
         }
     }

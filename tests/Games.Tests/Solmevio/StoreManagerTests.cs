@@ -1,3 +1,4 @@
+using System.Globalization;
 using Solmevio;
 using Xunit;
 using Assert = Xunit.Assert;
@@ -40,6 +41,24 @@ namespace Games.Tests
         public void SaleWithoutMultiplierCountsOnce()
         {
             Assert.Equal(1f, Parse<StoreInfo>(@"{ ""sale"": { ""name"": ""Weekend"" } }").sale.SaleMultiplier);
+        }
+
+        [Fact]
+        public void SaleMultiplierReadsADecimalPointWhereTheDeviceUsesAComma()
+        {
+            CultureInfo device = CultureInfo.CurrentCulture;
+            CultureInfo comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            comma.NumberFormat.NumberGroupSeparator = ".";
+            CultureInfo.CurrentCulture = comma;
+            try
+            {
+                Assert.Equal(1.5f, Parse<StoreInfo>(@"{ ""sale"": { ""multiplier"": ""1.5"" } }").sale.SaleMultiplier);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = device;
+            }
         }
 
         [Fact]
