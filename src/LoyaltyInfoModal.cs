@@ -74,7 +74,7 @@ public class LoyaltyInfoModal : Modal {
 
         foreach (LoyaltyAccountInfoItem item in scrollItems) {
 
-            GameObject scrollItemObject = Instantiate(scrollItemPrefab) as GameObject;
+            GameObject scrollItemObject = Instantiate(scrollItemPrefab);
             
             // Passing false keeps the prefab's local layout instead of preserving its world
             // position.

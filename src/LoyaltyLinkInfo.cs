@@ -75,7 +75,7 @@ public static class LoyaltyLinkInfo {
     /// </summary>
     public static bool IsLoyaltyEarningsNagEnabled { get { return IsLoyaltyEarningsEnabled && _SafelyReturnBool(CasinoInfo.LoyaltyEarningsNagToggle, false); } }
    
-    // loyalty Earning Nag
+    // loyalty link nag
     public static int LoyaltyLinkNagThreshold { get { return _SafelyReturnInt(CasinoInfo.LoyaltyLinkNagModalThreshold, 10); } }
     public static string LoyaltyLinkNagText { get { return _NullCheckReturnString(CasinoInfo.LoyaltyLinkNagText, "Earn tier points on each purchase!"); } }
     
@@ -84,30 +84,29 @@ public static class LoyaltyLinkInfo {
     public static string LoyaltyPointsEarningNagText { get { return _NullCheckReturnString(CasinoInfo.LoyaltyPointsEarningNagText, "Earn tier points on each purchase!"); } }
     
     // Returns the default when the value is null or empty
-    private static string _NullCheckReturnString(string keyToCheck, string defaultReturnString) {
-        var stringToCheck = keyToCheck;
-        if(string.IsNullOrEmpty(stringToCheck)) {
+    private static string _NullCheckReturnString(string value, string defaultReturnString) {
+        if(string.IsNullOrEmpty(value)) {
                 return defaultReturnString;
         }
 
-        return stringToCheck;
+        return value;
     }
 
     /// <summary>
     /// Only null falls back to the default. Zero or a negative value is returned unchanged.
     /// </summary>
-    private static int _SafelyReturnInt(int? keyToCheck, int defaultReturnValue) {
-        if(keyToCheck == null) {
+    private static int _SafelyReturnInt(int? value, int defaultReturnValue) {
+        if(value == null) {
                 return defaultReturnValue;
         }
-        return (int)keyToCheck;
+        return (int)value;
     }
 
-    private static bool _SafelyReturnBool(bool? keyToCheck, bool defaultReturnValue) {
+    private static bool _SafelyReturnBool(bool? value, bool defaultReturnValue) {
 
-        if(keyToCheck == null) {
+        if(value == null) {
                 return defaultReturnValue;
         }
-        return (bool)keyToCheck;
+        return (bool)value;
     }
 }
