@@ -11,12 +11,12 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 	{
 		private readonly Dictionary<string, PhantomQuadArrayMeshRenderable> pQuadArrays = new Dictionary<string, PhantomQuadArrayMeshRenderable>();
 
-		public PhantomQuadArrayMeshRenderable GetOrCreateQuadArray(WinningLineInfo key, string name, Func<WinningLineInfo, PhantomQuadArrayMeshRenderable> creator)
+		public PhantomQuadArrayMeshRenderable GetOrCreateQuadArray(WinningLineInfo payline, string name, Func<WinningLineInfo, PhantomQuadArrayMeshRenderable> creator)
 		{
 			PhantomQuadArrayMeshRenderable pQuads;
 			if (!pQuadArrays.TryGetValue(name, out pQuads))
 			{
-				pQuads = creator(key);
+				pQuads = creator(payline);
 				pQuadArrays[name] = pQuads;
 			}
 			return pQuads;

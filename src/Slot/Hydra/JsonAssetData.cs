@@ -39,9 +39,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			List<PhantomTexture> pFrames = new List<PhantomTexture>();
 			foreach (KeyValuePair<string, float[]> pFrame in pPage.frames)
 			{
-				float[] r = pFrame.Value;
-				pFrames.Add(new PhantomTexture(pFrame.Key, pImage, new Rect(r[0] / pPage.width, r[1] / pPage.height, r[2] / pPage.width, r[3] / pPage.height),
-					r[2] / pLoader.viewWidth, r[3] / pLoader.viewHeight));
+				float[] fPixelRect = pFrame.Value;
+				pFrames.Add(new PhantomTexture(pFrame.Key, pImage, new Rect(fPixelRect[0] / pPage.width, fPixelRect[1] / pPage.height, fPixelRect[2] / pPage.width, fPixelRect[3] / pPage.height),
+					fPixelRect[2] / pLoader.viewWidth, fPixelRect[3] / pLoader.viewHeight));
 			}
 			return pFrames.ToArray();
 		}
