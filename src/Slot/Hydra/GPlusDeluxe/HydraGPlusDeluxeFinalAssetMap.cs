@@ -165,7 +165,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe
 			// The order of these names matches pSamples_Exclamations, so index i picks both the
 			// text and the voice for the same word. For example, index 3 gives the Fantastic text
 			// and the Fantastic voice.
-			string[] array = new string[11]
+			string[] descriptiveTextNames = new string[11]
 			{
 				"AmazingText",
 				"AwesomeText",
@@ -181,7 +181,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe
 			};
 			for (int i = 0; i < 11; i++)
 			{
-				this.pTexture_DescriptiveText[i] = base.GetPhantomTextureFromJSON(array[i]);
+				this.pTexture_DescriptiveText[i] = base.GetPhantomTextureFromJSON(descriptiveTextNames[i]);
 			}
 			// Only slots 1 to 3 are filled, so win tiers index from 1. Slot 0 and slots 4 to 9
 			// stay null.
@@ -396,7 +396,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe
 			PhantomRect newRect = this.pCoords.GetNewRect(1);
 			float x = newRect.x + newRect.w / 2f;
 			float y = newRect.y + newRect.h;
-			return new PhantomPoint(x, y).Clone();
+			return new PhantomPoint(x, y);
 		}
 		public PhantomRect GetRectForReelFrame()
 		{

@@ -115,19 +115,17 @@ namespace RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe
             pSprite_FreeSpinsAwarded = new PhantomSprite();
             pSprite_FreeSpinsAwarded.CreateFromPhantomTexture(pTexture_FreeSpinsAwarded);
             pSprite_FreeSpinsAwarded.SetFadeLevel(0.0f);
-            // Rect 4 matches COORDS_FreeSpinsAwardedText, rect 0 matches COORDS_FSAwardedFontRect
-            // and rect 1 matches COORDS_MoreSpinsAwarded.
-            pSprite_FreeSpinsAwarded.SetMidPosition(pCoords.GetRect(4).Center());
+            pSprite_FreeSpinsAwarded.SetMidPosition(pCoords.GetRect(HydraGPlusDeluxeBrandedSlotEnums.COORDS_FreeSpinsAwardedText).Center());
             pSprite_NumFreeSpinsAwarded = new PhantomSprite();
             // The text starts empty. PlayFSAwarded or PlayRetrigger sets the number before it is
             // faded in.
             pSprite_NumFreeSpinsAwarded.CreateFromText(string.Empty, pFont_NumFreeSpinsAwarded);
             pSprite_NumFreeSpinsAwarded.SetFadeLevel(0.0f);
-            pSprite_NumFreeSpinsAwarded.SetMidPosition(pCoords.GetRect(0).Center());
+            pSprite_NumFreeSpinsAwarded.SetMidPosition(pCoords.GetRect(HydraGPlusDeluxeBrandedSlotEnums.COORDS_FSAwardedFontRect).Center());
             pSprite_MoreSpinsAwarded = new PhantomSprite();
             pSprite_MoreSpinsAwarded.CreateFromPhantomTexture(pTexture_MoreSpinsAwarded);
             pSprite_MoreSpinsAwarded.SetFadeLevel(0.0f);
-            pSprite_MoreSpinsAwarded.SetMidPosition(pCoords.GetRect(1).Center());
+            pSprite_MoreSpinsAwarded.SetMidPosition(pCoords.GetRect(HydraGPlusDeluxeBrandedSlotEnums.COORDS_MoreSpinsAwarded).Center());
             pSprite_StartButtonOnClickOverlay = new PhantomSprite();
             pSprite_StartButtonOnClickOverlay.CreateFromPhantomTexture(pTexture_StartButtonOnlickOverlay);
             pSprite_StartButtonOnClickOverlay.SetFadeLevel(0.0f);
@@ -207,7 +205,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe
         /// </summary>
         public void PlayFSAwarded(int nFreeSpins, float fTime)
         {
-            pSprite_NumFreeSpinsAwarded.SetMidPosition(pCoords.GetRect(0).Center());
+            pSprite_NumFreeSpinsAwarded.SetMidPosition(pCoords.GetRect(HydraGPlusDeluxeBrandedSlotEnums.COORDS_FSAwardedFontRect).Center());
             pSprite_NumFreeSpinsAwarded.SetText(nFreeSpins.ToString());
             pSprite_NumFreeSpinsAwarded.QueueFade(fTime, 0.0f, 1.0f, 100.0f);
             pSprite_StartButton.QueueFade(fTime, 0.0f, 1.0f, 100.0f);
@@ -232,7 +230,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe
         public float PlayRetrigger(int nRetriggers, float fTime, float fDuration)
         {
             pSprite_MoreSpinsAwarded.QueueFade(fTime, 0.0f, 1.0f, 100.0f);
-            pSprite_NumFreeSpinsAwarded.SetMidPosition(pCoords.GetRect(2).Center());
+            pSprite_NumFreeSpinsAwarded.SetMidPosition(pCoords.GetRect(HydraGPlusDeluxeBrandedSlotEnums.COORDS_MoreSpinsAwardedFontRect).Center());
             pSprite_NumFreeSpinsAwarded.SetText(nRetriggers.ToString());
             pSprite_NumFreeSpinsAwarded.QueueFade(fTime, 0.0f, 1.0f, 100.0f);
             fTime = (fTime + fDuration);
@@ -286,15 +284,14 @@ namespace RENNOTIA.Foundation.Slot.Hydra.GPlusDeluxe
         {
             // Each sprite is given its own clone of the point, so the two sprites never share one
             // position object.
-            PhantomPoint temp = pPoint_RelativeMid.Clone();
             pSprite_ReelFrame.SetXScale(xScale);
             pSprite_ReelFrame.SetYScale(yScale);
             pSprite_ReelFrame.SetScale(globalScale);
-            pSprite_ReelFrame.SetMidPosition(temp.Clone());
+            pSprite_ReelFrame.SetMidPosition(pPoint_RelativeMid.Clone());
             pSprite_TallyScreen.SetXScale(xScale);
             pSprite_TallyScreen.SetYScale(yScale);
             pSprite_TallyScreen.SetScale(globalScale);
-            pSprite_TallyScreen.SetMidPosition(temp.Clone());
+            pSprite_TallyScreen.SetMidPosition(pPoint_RelativeMid.Clone());
         }
     }
 
