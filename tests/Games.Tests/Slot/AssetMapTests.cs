@@ -283,8 +283,8 @@ namespace Games.Tests
 
             Assert.Equal(0.65f, map.pSprite_InfoText_GO.GetMidPosition().x, 3);
             Assert.Equal(0.45f, map.pSprite_InfoText_GO.GetMidPosition().y, 3);
-            Assert.Equal(0.5f, map.pPoints_WheelIntroText[1][0].x, 3);
-            Assert.Equal(0.6f, map.pPoints_WheelIntroText[1][1].x, 3);
+            Assert.Equal(0.5f, map.pRects_WheelIntroText[1][0].x, 3);
+            Assert.Equal(0.6f, map.pRects_WheelIntroText[1][1].x, 3);
             Assert.True(map.pSamples_GoTrigger[4].bUseNewSoundFunctionality);
         }
 

@@ -35,12 +35,12 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
         public PhantomPoint	pPoint_CENTER = new PhantomPoint(0.5f,0.5f);
 
         // AECompositions
-		public AnimatingAEComposition[]             pAEComps_BG_Cash_Symbols = new AnimatingAEComposition[6];
+		public AnimatingAEComposition[]             pAEComps_BG_Cash_Symbols = new AnimatingAEComposition[CASH_DENOMS - 2];
 		/// <summary>
 		/// Free-spin cash symbols: 30 and 1000 sit at 6 and 7 behind the placeholder at 5, so
 		/// indices 0 to 4 mean the same denomination here as in the base-game array.
 		/// </summary>
-		public AnimatingAEComposition[]             pAEComps_FS_Cash_Symbols = new AnimatingAEComposition[8];
+		public AnimatingAEComposition[]             pAEComps_FS_Cash_Symbols = new AnimatingAEComposition[CASH_DENOMS];
         public AnimatingAEComposition								pAEComp_Anticipation_AECompData;
         public AnimatingAEComposition								pAEComp_BG_Bkg_AECompData;
         public AnimatingAEComposition								pAEComp_BG_MoneyCollect_Outro1_AECompData;
@@ -324,9 +324,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
         /// <summary>
         /// Indexed [denomination slot][5][4]; the inner arrays are allocated in InitializeAssets.
         /// </summary>
-        public PhantomSprite[][][]                                          pSprites_CashSprites1 = new PhantomSprite[8][][];
-        public PhantomSprite[][][]                                          pSprites_CashSprites2 = new PhantomSprite[8][][];
-        public PhantomSprite[][][]                                          pSprites_StraightCash = new PhantomSprite[8][][];
+        public PhantomSprite[][][]                                          pSprites_CashSprites1 = new PhantomSprite[CASH_DENOMS][][];
+        public PhantomSprite[][][]                                          pSprites_CashSprites2 = new PhantomSprite[CASH_DENOMS][][];
+        public PhantomSprite[][][]                                          pSprites_StraightCash = new PhantomSprite[CASH_DENOMS][][];
         public PhantomSprite[][]                                            pSprites_Sym_Money = new PhantomSprite[5][];
         public PhantomSprite[][]                                            pSprites_FG_Sym_Money = new PhantomSprite[5][];
         public PhantomSprite[][]                                            pSprites_FG_Sym_Money_Hit = new PhantomSprite[5][];
@@ -334,8 +334,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
         /// <summary>
         /// Indexed [denomination slot][4]; slot 5 is never filled.
         /// </summary>
-        public PhantomSprite[][]                                            pSprites_PickemCash = new PhantomSprite[8][];
-        public PhantomSprite[]                                              pSprites_Cash = new PhantomSprite[8];
+        public PhantomSprite[][]                                            pSprites_PickemCash = new PhantomSprite[CASH_DENOMS][];
+        public PhantomSprite[]                                              pSprites_Cash = new PhantomSprite[CASH_DENOMS];
         /// <summary>
         /// One pay-chart sprite per help page.
         /// </summary>
@@ -370,7 +370,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
         /// <summary>
         /// Follows the cash slot layout; slot 5 holds an empty sprite.
         /// </summary>
-        public PhantomSprite[]                                              pSprites_PickemCash_Grey = new PhantomSprite[8];
+        public PhantomSprite[]                                              pSprites_PickemCash_Grey = new PhantomSprite[CASH_DENOMS];
         /// <summary>
         /// Field initialisers give every single sprite a non-null default; InitializeAssets
         /// replaces most of them.
@@ -439,7 +439,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
         /// holds whole rects and the cash list holds rect centres.
         /// </summary>
         public List<List<PhantomPoint>>                                     pPoints_WheelIntroCash              = new List<List<PhantomPoint>>();
-        public List<List<PhantomRect>>                                      pPoints_WheelIntroText              = new List<List<PhantomRect>>();
+        public List<List<PhantomRect>>                                      pRects_WheelIntroText              = new List<List<PhantomRect>>();
         #endregion
 
         /// <summary>
@@ -850,8 +850,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
 			// Tilemap sprites
 			pAnimTileMap_MainStaticSymbols = new AnimatingTileMap[20];
 			pAnimTileMap_FreeStaticSymbols = new AnimatingTileMap[21];
-			pAnimTileMap_MainCashStaticSymbols = new AnimatingTileMap[6];
-			pAnimTileMap_FreeCashStaticSymbols = new AnimatingTileMap[8];
+			pAnimTileMap_MainCashStaticSymbols = new AnimatingTileMap[CASH_DENOMS - 2];
+			pAnimTileMap_FreeCashStaticSymbols = new AnimatingTileMap[CASH_DENOMS];
 			// The field is typed AnimatingTileMap[] but is given an AnimatingAEComposition[].
 			// Through array covariance, any later store of an object that is not an
 			// AnimatingAEComposition into this array throws ArrayTypeMismatchException at run
@@ -1582,26 +1582,26 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyBigMoneyReel
         /// </summary>
         private void InitWheelTransInPoints()
         {
-            // acount carries across all five outer passes, so no rect index is read twice. Text
+            // iRectOffset carries across all five outer passes, so no rect index is read twice. Text
             // entries come from rects 37 down to 23, and cash entries from the centres of rects 22
             // down to 8.
-            int acount = 0;
+            int iRectOffset = 0;
             for (int i = 0; i < 5; i++)
             {
-                pPoints_WheelIntroText.Add(new List<PhantomRect>());
+                pRects_WheelIntroText.Add(new List<PhantomRect>());
                 pPoints_WheelIntroCash.Add(new List<PhantomPoint>());
                 for (int j = 0; j <= i; j++)
                 {
                     // Each pass of i adds one more entry than the pass before, so the five lists
-                    // hold 1, 2, 3, 4 and 5 entries, 15 in all. The text rect is read with acount
+                    // hold 1, 2, 3, 4 and 5 entries, 15 in all. The text rect is read with iRectOffset
                     // before the post-increment on the next line, so the text entry and the cash
                     // entry of one step share the same offset. Swapping these two lines would
                     // shift every text rect by one. Insert at index 0 reverses the read order, so
-                    // each list ends up ascending. For i = 1, acount is 1 and then 2, which reads
+                    // each list ends up ascending. For i = 1, iRectOffset is 1 and then 2, which reads
                     // text rects 36 and 35, stored as [35, 36], and cash rects 21 and 20, stored
                     // as [20, 21].
-                    pPoints_WheelIntroText[i].Insert(0, pCoordLoader_MonopolyBigMoneyReel.GetRect(37 - acount));
-                    pPoints_WheelIntroCash[i].Insert(0, pCoordLoader_MonopolyBigMoneyReel.GetRect(22 - acount++).Center());
+                    pRects_WheelIntroText[i].Insert(0, pCoordLoader_MonopolyBigMoneyReel.GetRect(37 - iRectOffset));
+                    pPoints_WheelIntroCash[i].Insert(0, pCoordLoader_MonopolyBigMoneyReel.GetRect(22 - iRectOffset++).Center());
                 }
             }
         }
