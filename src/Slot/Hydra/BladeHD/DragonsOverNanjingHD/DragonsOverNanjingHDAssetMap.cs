@@ -162,14 +162,14 @@ public class DragonsOverNanjingHDAssetMap : AssetMap
         // This entry has no tile map, and it is built with 1 where the loop entries use 0.
         pAnim_Grey_Static_Symbols[pAnim_Grey_Static_Symbols.Length-1] = new AnimatingTileMap(null, null, 1, 0, 0, 30.0f); // Collapsed Symbol
 
-        string[] mimiReelSymbols = { "SYM_XX_MiniDragon1", "SYM_XX_MiniDragon2", "SYM_XX_MiniTemple1", "SYM_XX_MiniTemple2", "SYM_XX_MiniTemple3", "SYM_XX_MiniTemple4", "SYM_XX_MiniLady", "SYM_XX_MiniLion",
+        string[] miniReelSymbols = { "SYM_XX_MiniDragon1", "SYM_XX_MiniDragon2", "SYM_XX_MiniTemple1", "SYM_XX_MiniTemple2", "SYM_XX_MiniTemple3", "SYM_XX_MiniTemple4", "SYM_XX_MiniLady", "SYM_XX_MiniLion",
                                      "SYM_XX_MiniFish", "SYM_XX_MiniLantern", "SYM_XX_MiniMajongRed", "SYM_XX_MiniMajongBlue", "SYM_XX_MiniA", "SYM_XX_MiniK", "SYM_XX_MiniQ", "SYM_XX_MiniBonus"  };
-        // The size must equal the number of names in mimiReelSymbols, because the loop indexes
+        // The size must equal the number of names in miniReelSymbols, because the loop indexes
         // both arrays with the same i.
         pAnim_WS_MiniSymbols = new AnimatingTileMap[16];
         for (int i = 0; i < pAnim_WS_MiniSymbols.Length; ++i)
         {
-            PhantomTileMap tileMap = GetPhantomTileMap(new string[] { mimiReelSymbols[i] });
+            PhantomTileMap tileMap = GetPhantomTileMap(new string[] { miniReelSymbols[i] });
             pAnim_WS_MiniSymbols[i] = new AnimatingTileMap(tileMap, null, 0, 0, 0, 30.0f); // Animation frame rate
         }
     }

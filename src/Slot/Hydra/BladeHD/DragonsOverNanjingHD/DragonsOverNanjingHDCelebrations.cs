@@ -28,9 +28,9 @@ public class DragonsOverNanjingHDCelebrations : HydraBladeSlotCelebrationsHD
         base.InitFreeSpinSamples(pSample_FSMusic, pSample_Bangup, pSample_Stinger);
     }
 
-    protected override void PlayPayingOutSound(bool m_bDoingFreeSpins)
+    protected override void PlayPayingOutSound(bool bDoingFreeSpins)
     {
-        if (m_bDoingFreeSpins)
+        if (bDoingFreeSpins)
         {
             // Testing to see if this is the first celebration or all the other ones after that.
             // We don't want to play the stingers after the first one.
@@ -45,10 +45,10 @@ public class DragonsOverNanjingHDCelebrations : HydraBladeSlotCelebrationsHD
             }
         }
 
-        base.PlayPayingOutSound(m_bDoingFreeSpins);
+        base.PlayPayingOutSound(bDoingFreeSpins);
         // From level 1 upward, the free-spin music is faded out right after the base has started
         // the payout sound.
-        if (m_bDoingFreeSpins && pSample_FreeSpinsMusic != null && iCurrentCelebrationLevel >= 1)
+        if (bDoingFreeSpins && pSample_FreeSpinsMusic != null && iCurrentCelebrationLevel >= 1)
         {
             FadeOutFreeSpinMusic(0f, 0);
         }

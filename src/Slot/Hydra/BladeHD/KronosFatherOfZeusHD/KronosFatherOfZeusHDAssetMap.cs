@@ -77,8 +77,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.BladeHD.KronosFatherOfZeusHD
         public AnimatingAEComposition[] pAE_BonusSymbols;
         
         public PhantomTexture           pTexture_RespinLogo;
-        public PhantomTexture           pTexture_WintackCell;
-        public PhantomTexture           pTexture_WintackGridOverlay;
+        public PhantomTexture           pTexture_WinstackCell;
+        public PhantomTexture           pTexture_WinstackGridOverlay;
         public PhantomTexture           pTexture_JackpotSpinsBG;
         public PhantomTexture           pTexture_Dummy;
         public PhantomTexture[]         pTexture_InfoTexts;
@@ -460,8 +460,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.BladeHD.KronosFatherOfZeusHD
         private void SetupTextures()
         {
             pTexture_RespinLogo = GetPhantomTextureFromJSON("BG_LightningRespin_INF_Trigger");
-            pTexture_WintackCell = GetPhantomTextureFromJSON("Winstack_00");
-            pTexture_WintackGridOverlay = GetPhantomTextureFromJSON("Winstack_Tally_Grid");
+            pTexture_WinstackCell = GetPhantomTextureFromJSON("Winstack_00");
+            pTexture_WinstackGridOverlay = GetPhantomTextureFromJSON("Winstack_Tally_Grid");
             pTexture_JackpotSpinsBG = GetPhantomTextureFromJSON("BNS_Reel_Spins_Meter");
             pTexture_Dummy = GetPhantomTextureFromJSON("Dummy");
             pTexture_KronosSymbol = GetPhantomTextureFromJSON("BG_Sym_Kronos_Static");
