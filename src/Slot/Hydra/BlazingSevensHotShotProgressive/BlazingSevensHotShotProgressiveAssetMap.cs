@@ -228,28 +228,28 @@ namespace RENNOTIA.Foundation.Slot.Hydra.BlazingSevensHotShotProgressive
             base.InitializeAssets();
             // Tile-map name per main symbol index. An empty string means that symbol has no tile
             // map. Here only index 6 ("SymbolG") is set.
-            string[] array = new string[12];
-            array[0] = string.Empty;
-            array[1] = string.Empty;
-            array[2] = string.Empty;
-            array[3] = string.Empty;
-            array[4] = string.Empty;
-            array[5] = string.Empty;
-            array[6] = "SymbolG";
-            array[7] = string.Empty;
-            array[8] = string.Empty;
-            array[9] = string.Empty;
-            array[10] = string.Empty;
-            array[11] = string.Empty;
+            string[] mainSymbolTileMapNames = new string[12];
+            mainSymbolTileMapNames[0] = string.Empty;
+            mainSymbolTileMapNames[1] = string.Empty;
+            mainSymbolTileMapNames[2] = string.Empty;
+            mainSymbolTileMapNames[3] = string.Empty;
+            mainSymbolTileMapNames[4] = string.Empty;
+            mainSymbolTileMapNames[5] = string.Empty;
+            mainSymbolTileMapNames[6] = "SymbolG";
+            mainSymbolTileMapNames[7] = string.Empty;
+            mainSymbolTileMapNames[8] = string.Empty;
+            mainSymbolTileMapNames[9] = string.Empty;
+            mainSymbolTileMapNames[10] = string.Empty;
+            mainSymbolTileMapNames[11] = string.Empty;
             for (int i = 0; i < this.pTileMaps_Main.Length; i++)
             {
                 // Empty names map to null instead of a lookup. Code reading pTileMaps_Main must
                 // handle null entries.
-                if (array[i] != string.Empty)
+                if (mainSymbolTileMapNames[i] != string.Empty)
                 {
                     string[] tileMapNames = new string[]
                     {
-                        array[i]
+                        mainSymbolTileMapNames[i]
                     };
                     this.pTileMaps_Main[i] = this.GetPhantomTileMap(tileMapNames);
                 }

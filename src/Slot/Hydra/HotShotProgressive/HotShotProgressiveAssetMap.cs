@@ -29,7 +29,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive
 		public PhantomTexture[] pTextures_ProgressiveMeter = new PhantomTexture[5]; //These are the triple prog and fiery-hot prog meters used as lights in the middle hud.
 		
 		/// <summary>
-		/// The size 12 must match both the tempText list and pAnims_Main, since the loops and the
+		/// The size 12 must match both the mainSymbolNames list and pAnims_Main, since the loops and the
 		/// animation setup index all three together.
 		/// </summary>
 		public PhantomTileMap[] pTileMaps_Main = new PhantomTileMap[12]; //These are general symbols that also have a special animation.
@@ -266,15 +266,14 @@ namespace RENNOTIA.Foundation.Slot.Hydra.HotShotProgressive
 			pTexture_ReelPlate = this.GetPhantomTextureFromJSON("ReelPlate");
 			
 			// Must hold at least pTileMaps_Main.Length (12) names, because the loop reads
-			// tempText[i] for every slot. The position of a name sets its symbol slot.
-			string[] tempText = new string[] { "TripleSevenSymbol", "SevensSymbol", "TripleBarSymbol", "DoubleBarSymbol", "BellSymbol", "DollarSymbol", "BarSymbol", "BlazingSymbol", "DiamondSymbol", "DoubleSymbol", "TripleSymbol", "BlazingSevenSymbol"};
+			// mainSymbolNames[i] for every slot. The position of a name sets its symbol slot.
+			string[] mainSymbolNames = new string[] { "TripleSevenSymbol", "SevensSymbol", "TripleBarSymbol", "DoubleBarSymbol", "BellSymbol", "DollarSymbol", "BarSymbol", "BlazingSymbol", "DiamondSymbol", "DoubleSymbol", "TripleSymbol", "BlazingSevenSymbol"};
 			
 			// Every slot first gets a one-frame map named after its symbol. Only some slots are
 			// upgraded to animated sequences below.
 			for (int i = 0; i < pTileMaps_Main.Length; ++i)
 			{
-				string [] holderstrings = new string[]{ tempText[i] };
-				pTileMaps_Main[i] = this.GetPhantomTileMap( holderstrings );
+				pTileMaps_Main[i] = this.GetPhantomTileMap( new string[]{ mainSymbolNames[i] } );
 			}
 			
 			// These replace the single-frame maps that the loop above put in slots 0, 1 and 4.
