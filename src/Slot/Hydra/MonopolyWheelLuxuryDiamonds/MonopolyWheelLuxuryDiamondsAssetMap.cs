@@ -14,7 +14,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyWheelLuxuryDiamonds
 		/// The constructor only creates the empty containers. InitializeAssets fills them later
 		/// with Add calls, so these collections must exist before it runs or every Add would throw.
 		/// </summary>
-		public MonopolyWheelLuxuryDiamondsAssetMap(Atlas atlas):base((ILoader)atlas)
+		public MonopolyWheelLuxuryDiamondsAssetMap(Atlas atlas):base(atlas)
 		{
 			#region Initialize Structures
 
@@ -301,9 +301,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyWheelLuxuryDiamonds
 			{
 				// The values are stored as object, so this cast throws InvalidCastException if any
 				// value is not a string.
-				string urlString = (string)pair.Value;
+				string sFileName = (string)pair.Value;
 
-				assetConfig.AddFileToLoad(new AssetData(pair.Key, urlString, AssetType.Audio));
+				assetConfig.AddFileToLoad(new AssetData(pair.Key, sFileName, AssetType.Audio));
 			}
 
 			#region JSON DATA
