@@ -242,7 +242,7 @@ namespace Games.Tests
         public void ColossalSolidPaylineDrawsTheLineThenShadowsThenBoxes()
         {
             HydraColossalJackpotsPaylineRenderer renderer = ColossalRenderer(1);
-            renderer.SetUsingSoldPaylines(true);
+            renderer.SetUsingSolidPaylines(true);
 
             renderer.CreatePayline(Payline(1));
             renderer.Draw();
@@ -254,7 +254,7 @@ namespace Games.Tests
         public void ColossalSolidPaylineOfShrunkenSymbolsDrawsNothingWhileStandardModeFallsBackToTheBase()
         {
             HydraColossalJackpotsPaylineRenderer solid = ColossalRenderer(0.05f);
-            solid.SetUsingSoldPaylines(true);
+            solid.SetUsingSolidPaylines(true);
             solid.CreatePayline(Payline(2));
             solid.Draw();
             Assert.Empty(Drawn());

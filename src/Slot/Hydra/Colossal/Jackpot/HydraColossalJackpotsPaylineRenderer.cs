@@ -136,7 +136,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Colossal.Jackpot
         /// Choose the mode before CreatePayline is called, since that method builds either the
         /// solid or the standard visuals.
         /// </summary>
-        public virtual void SetUsingSoldPaylines(bool bUseSolidPaylines)
+        public virtual void SetUsingSolidPaylines(bool bUseSolidPaylines)
         {
             bUsingSolidPaylines = bUseSolidPaylines;
         }
