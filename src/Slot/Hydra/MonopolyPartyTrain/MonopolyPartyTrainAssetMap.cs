@@ -13,9 +13,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
     {
         /// <summary>
         /// Each constant is an index into the rect list of the MonopolyPartyTrainCoords text file,
-        /// so the numbers must follow the file's entry order. Several methods below also use these
-        /// constants as plain integers, such as board positions, layer numbers or array sizes, so
-        /// renumbering one changes those uses too.
+        /// so the numbers must follow the file's entry order.
         /// </summary>
         private const int _COORDS_ReelPlate = 0;
         private const int _COORDS_PartyTrainLogo = 1;
@@ -1820,13 +1818,13 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         }
 
         /// <summary>
-        /// The coord constants are used as numbers here. Positions 0 to 39 map to highlight coords
-        /// 13 to 52, so position 0 is coord 13 and position 39 is coord 52.
+        /// Positions 0 to 39 map to highlight coords 13 to 52, so position 0 is coord 13 and
+        /// position 39 is coord 52.
         /// </summary>
         public Dictionary<int, PhantomPoint> GetSpotDictionary()
         {
             Dictionary<int, PhantomPoint> pDictionary_SpotPointsDictionary = new Dictionary<int, PhantomPoint>();
-            for (int i = 0; i <= _COORDS_HighlightVerticle10; i++)
+            for (int i = 0; i <= 39; i++)
             {
                 pDictionary_SpotPointsDictionary.Add(i, _pCoordLoader.GetMidPoint(_COORDS_HighlightHorizontal1 + i));
             }
@@ -1839,8 +1837,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         /// </summary>
         public PhantomRect[] GetSpotRects()
         {
-            PhantomRect[] spotRects = new PhantomRect[_COORDS_HighlightVerticle11];
-            for (int i = 0; i <= _COORDS_HighlightVerticle10; i++)
+            PhantomRect[] spotRects = new PhantomRect[40];
+            for (int i = 0; i <= 39; i++)
             {
                 spotRects[i] = _pCoordLoader.GetRect(_COORDS_HighlightHorizontal1 + i);
             }
@@ -1854,7 +1852,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         public Dictionary<int, PhantomPoint> GetTrainSpotDictionary()
         {
             Dictionary<int, PhantomPoint> trainSpotPointsDictionary = new Dictionary<int, PhantomPoint>();
-            for (int i = 0; i <= _COORDS_HighlightVerticle14; i++)
+            for (int i = 0; i <= 43; i++)
             {
                 trainSpotPointsDictionary.Add(i, _pCoordLoader.GetMidPoint(_COORDS_GBTrainA1 + i));
             }
@@ -1981,13 +1979,12 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             return boardIntroArray;
         }
         /// <summary>
-        /// Builds one tile sprite for each of the 40 board positions. The array size and the
-        /// excluded positions use coord constants as numbers: 35, 25, 15 and 5 are the corner tiles
-        /// (Go To Jail, Free Parking, Just Visiting, Go).
+        /// Builds one tile sprite for each of the 40 board positions. The excluded positions 35,
+        /// 25, 15 and 5 are the corner tiles (Go To Jail, Free Parking, Just Visiting, Go).
         /// </summary>
         public PhantomSprite[] GetPropertyCards()
         {
-            PhantomSprite[] propertySpriteArray = new PhantomSprite[_COORDS_HighlightVerticle11];
+            PhantomSprite[] propertySpriteArray = new PhantomSprite[40];
             String[][] pStrArray = GetPropertyNames();
             Dictionary<int, PhantomColor> gameTileColorDictionary = GetGameTileColor();
             {
@@ -1998,7 +1995,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                 {
                     // Corner tiles are a single texture at GameTilePosition1. All other positions
                     // get a composition with text and colour at GameTilePosition6.
-                    if ((iIndex != _COORDS_HighlightHorizontal12) && (iIndex != _COORDS_HighlightVerticle7) && (iIndex != _COORDS_HighlightHorizontal3)
+                    if ((iIndex != 35) && (iIndex != 25) && (iIndex != 15)
                         && (iIndex != 5))
                     {
                         comp = GetCopyOfGameTilesAEComp();
@@ -2010,18 +2007,18 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                             // utilities and luxury tax (positions 0, 1, 3, 7, 10, 12, 17, 20, 22,
                             // 27, 30, 33, 38); layer 7 for position 9; layer 2 for the rest. For
                             // example, "COMMUNITY" and "CHEST" at position 7 go to layers 5 and 6.
-                            textIndex = iIndex == _COORDS_HighlightHorizontal7 ||
-                                iIndex == _COORDS_HighlightVerticle2 ||
+                            textIndex = iIndex == 30 ||
+                                iIndex == 20 ||
                                 iIndex == 0 ||
-                                iIndex == _COORDS_Reel4 ||
-                                iIndex == _COORDS_SymbolSize ||
-                                iIndex == _COORDS_HighlightVerticle9 ||
+                                iIndex == 10 ||
+                                iIndex == 12 ||
+                                iIndex == 27 ||
                                 iIndex == 1 ||
                                 iIndex == 7 ||
-                                iIndex == _COORDS_HighlightVerticle4 ||
-                                iIndex == _COORDS_HighlightCorner3 ||
-                                iIndex == _COORDS_HighlightHorizontal5 ||
-                                iIndex == _COORDS_HighlightHorizontal10 ||
+                                iIndex == 22 ||
+                                iIndex == 38 ||
+                                iIndex == 17 ||
+                                iIndex == 33 ||
                                 iIndex == 3 ? i + 5 :
                                 iIndex == 9 ? i + 7 :
                                 i + 2;
@@ -2059,14 +2056,14 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         }
 
         /// <summary>
-        /// Index = board position from 0 to 39, with the coord constants used as numbers. For
-        /// example, _COORDS_Reel4 is position 10, Reading Railroad. The word count of each entry
+        /// Index = board position from 0 to 39; for example, position 10 is Reading Railroad.
+        /// The word count of each entry
         /// decides how many layers GetPropertyCards fills, so a tile must not have more words than
         /// its composition has text layers.
         /// </summary>
         private String[][] GetPropertyNames()
         {
-            String[][] pStrArray = new String[_COORDS_HighlightVerticle11][];
+            String[][] pStrArray = new String[40][];
             pStrArray[0] = new String[] { "SHORT", "LINE" };
             pStrArray[1] = new String[] { "CHANCE" };
             pStrArray[2] = new String[] { "PARK", "PLACE" };
@@ -2077,36 +2074,36 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             pStrArray[7] = new String[] { "COMMUNITY", "CHEST" };
             pStrArray[8] = new String[] { "BALTIC", "AVENUE" };
             pStrArray[9] = new String[] { "TAX", "INCOME" };
-            pStrArray[_COORDS_Reel4] = new String[] { "READING", "RAILROAD" };
-            pStrArray[_COORDS_Reel5] = new String[] { "ORIENTAL", "AVENUE" };
-            pStrArray[_COORDS_SymbolSize] = new String[] { "CHANCE" };
-            pStrArray[_COORDS_HighlightHorizontal1] = new String[] { "VERMONT", "AVENUE" };
-            pStrArray[_COORDS_HighlightHorizontal2] = new String[] { "CONNECTICUT", "AVENUE" };
-            pStrArray[_COORDS_HighlightHorizontal3] = new String[] { "JUST", "VISITING" };
-            pStrArray[_COORDS_HighlightHorizontal4] = new String[] { "ST. CHARLES", "PLACE" };
-            pStrArray[_COORDS_HighlightHorizontal5] = new String[] { "ELECTRIC", "COMPANY" };
-            pStrArray[_COORDS_HighlightCorner1] = new String[] { "STATES", "AVENUE" };
-            pStrArray[_COORDS_HighlightVerticle1] = new String[] { "VIRGINIA", "AVENUE" };
-            pStrArray[_COORDS_HighlightVerticle2] = new String[] { "PENNSYLVANIA", "RAILROAD" };
-            pStrArray[_COORDS_HighlightVerticle3] = new String[] { "ST. JAMES", "PLACE" };
-            pStrArray[_COORDS_HighlightVerticle4] = new String[] { "COMMUNITY", "CHEST" };
-            pStrArray[_COORDS_HighlightVerticle5] = new String[] { "TENNESSEE", "AVENUE" };
-            pStrArray[_COORDS_HighlightVerticle6] = new String[] { "NEW YORK", "AVENUE" };
-            pStrArray[_COORDS_HighlightVerticle7] = new String[] { "FREE", "PARKING" };
-            pStrArray[_COORDS_HighlightVerticle8] = new String[] { "KENTUCKY", "AVENUE" };
-            pStrArray[_COORDS_HighlightVerticle9] = new String[] { "CHANCE" };
-            pStrArray[_COORDS_HighlightCorner2] = new String[] { "INDIANA", "AVENUE" };
-            pStrArray[_COORDS_HighlightHorizontal6] = new String[] { "ILLINOIS", "AVENUE" };
-            pStrArray[_COORDS_HighlightHorizontal7] = new String[] { "B & O", "RAILROAD" };
-            pStrArray[_COORDS_HighlightHorizontal8] = new String[] { "ATLANTIC", "AVENUE" };
-            pStrArray[_COORDS_HighlightHorizontal9] = new String[] { "VENTOR", "AVENUE" };
-            pStrArray[_COORDS_HighlightHorizontal10] = new String[] { "WATER", "WORKS" };
-            pStrArray[_COORDS_HighlightHorizontal11] = new String[] { "MARVIN", "GARDENS" };
-            pStrArray[_COORDS_HighlightHorizontal12] = new String[] { "GO", "TO", "JAIL" };
-            pStrArray[_COORDS_HighlightHorizontal13] = new String[] { "PACIFIC", "AVENUE" };
-            pStrArray[_COORDS_HighlightHorizontal14] = new String[] { "NORTH", "CAROLINA", "AVENUE" };
-            pStrArray[_COORDS_HighlightCorner3] = new String[] { "COMMUNITY", "CHEST" };
-            pStrArray[_COORDS_HighlightVerticle10] = new String[] { "PENNSYLVANIA", "AVENUE" };
+            pStrArray[10] = new String[] { "READING", "RAILROAD" };
+            pStrArray[11] = new String[] { "ORIENTAL", "AVENUE" };
+            pStrArray[12] = new String[] { "CHANCE" };
+            pStrArray[13] = new String[] { "VERMONT", "AVENUE" };
+            pStrArray[14] = new String[] { "CONNECTICUT", "AVENUE" };
+            pStrArray[15] = new String[] { "JUST", "VISITING" };
+            pStrArray[16] = new String[] { "ST. CHARLES", "PLACE" };
+            pStrArray[17] = new String[] { "ELECTRIC", "COMPANY" };
+            pStrArray[18] = new String[] { "STATES", "AVENUE" };
+            pStrArray[19] = new String[] { "VIRGINIA", "AVENUE" };
+            pStrArray[20] = new String[] { "PENNSYLVANIA", "RAILROAD" };
+            pStrArray[21] = new String[] { "ST. JAMES", "PLACE" };
+            pStrArray[22] = new String[] { "COMMUNITY", "CHEST" };
+            pStrArray[23] = new String[] { "TENNESSEE", "AVENUE" };
+            pStrArray[24] = new String[] { "NEW YORK", "AVENUE" };
+            pStrArray[25] = new String[] { "FREE", "PARKING" };
+            pStrArray[26] = new String[] { "KENTUCKY", "AVENUE" };
+            pStrArray[27] = new String[] { "CHANCE" };
+            pStrArray[28] = new String[] { "INDIANA", "AVENUE" };
+            pStrArray[29] = new String[] { "ILLINOIS", "AVENUE" };
+            pStrArray[30] = new String[] { "B & O", "RAILROAD" };
+            pStrArray[31] = new String[] { "ATLANTIC", "AVENUE" };
+            pStrArray[32] = new String[] { "VENTOR", "AVENUE" };
+            pStrArray[33] = new String[] { "WATER", "WORKS" };
+            pStrArray[34] = new String[] { "MARVIN", "GARDENS" };
+            pStrArray[35] = new String[] { "GO", "TO", "JAIL" };
+            pStrArray[36] = new String[] { "PACIFIC", "AVENUE" };
+            pStrArray[37] = new String[] { "NORTH", "CAROLINA", "AVENUE" };
+            pStrArray[38] = new String[] { "COMMUNITY", "CHEST" };
+            pStrArray[39] = new String[] { "PENNSYLVANIA", "AVENUE" };
             return pStrArray;
         }
 
@@ -2131,24 +2128,24 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             };
             gameTileColorDictionary.Add(6, colorSetArray[0]);
             gameTileColorDictionary.Add(8, colorSetArray[0]);
-            gameTileColorDictionary.Add(_COORDS_Reel5, colorSetArray[1]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal1, colorSetArray[1]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal2, colorSetArray[1]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal4, colorSetArray[2]);
-            gameTileColorDictionary.Add(_COORDS_HighlightCorner1, colorSetArray[2]);
-            gameTileColorDictionary.Add(_COORDS_HighlightVerticle1, colorSetArray[2]);
-            gameTileColorDictionary.Add(_COORDS_HighlightVerticle3, colorSetArray[3]);
-            gameTileColorDictionary.Add(_COORDS_HighlightVerticle5, colorSetArray[3]);
-            gameTileColorDictionary.Add(_COORDS_HighlightVerticle6, colorSetArray[3]);
-            gameTileColorDictionary.Add(_COORDS_HighlightVerticle8, colorSetArray[4]);
-            gameTileColorDictionary.Add(_COORDS_HighlightCorner2, colorSetArray[4]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal6, colorSetArray[4]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal8, colorSetArray[5]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal9, colorSetArray[5]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal11, colorSetArray[5]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal13, colorSetArray[6]);
-            gameTileColorDictionary.Add(_COORDS_HighlightHorizontal14, colorSetArray[6]);
-            gameTileColorDictionary.Add(_COORDS_HighlightVerticle10, colorSetArray[6]);
+            gameTileColorDictionary.Add(11, colorSetArray[1]);
+            gameTileColorDictionary.Add(13, colorSetArray[1]);
+            gameTileColorDictionary.Add(14, colorSetArray[1]);
+            gameTileColorDictionary.Add(16, colorSetArray[2]);
+            gameTileColorDictionary.Add(18, colorSetArray[2]);
+            gameTileColorDictionary.Add(19, colorSetArray[2]);
+            gameTileColorDictionary.Add(21, colorSetArray[3]);
+            gameTileColorDictionary.Add(23, colorSetArray[3]);
+            gameTileColorDictionary.Add(24, colorSetArray[3]);
+            gameTileColorDictionary.Add(26, colorSetArray[4]);
+            gameTileColorDictionary.Add(28, colorSetArray[4]);
+            gameTileColorDictionary.Add(29, colorSetArray[4]);
+            gameTileColorDictionary.Add(31, colorSetArray[5]);
+            gameTileColorDictionary.Add(32, colorSetArray[5]);
+            gameTileColorDictionary.Add(34, colorSetArray[5]);
+            gameTileColorDictionary.Add(36, colorSetArray[6]);
+            gameTileColorDictionary.Add(37, colorSetArray[6]);
+            gameTileColorDictionary.Add(39, colorSetArray[6]);
             gameTileColorDictionary.Add(2, colorSetArray[7]);
             gameTileColorDictionary.Add(4, colorSetArray[7]);
             return gameTileColorDictionary;
@@ -2202,36 +2199,36 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             propertyNameDictionary.Add(7, GetPhantomSample("SND_en_US_mm05"));
             propertyNameDictionary.Add(8, GetPhantomSample("SND_en_US_mm131"));
             propertyNameDictionary.Add(9, GetPhantomSample("SND_en_US_mm126"));
-            propertyNameDictionary.Add(_COORDS_Reel4, GetPhantomSample("SND_en_US_PTPW_MM048"));
-            propertyNameDictionary.Add(_COORDS_Reel5, GetPhantomSample("SND_en_US_mm132"));
-            propertyNameDictionary.Add(_COORDS_SymbolSize, GetPhantomSample("SND_en_US_PTPW_MM045"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal1, GetPhantomSample("SND_en_US_mm133"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal2, GetPhantomSample("SND_en_US_mm134"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal3, GetPhantomSample("SND_en_US_mm127"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal4, GetPhantomSample("SND_en_US_mm135"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal5, GetPhantomSample("SND_en_US_PTPW_MM046"));
-            propertyNameDictionary.Add(_COORDS_HighlightCorner1, GetPhantomSample("SND_en_US_mm136"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle1, GetPhantomSample("SND_en_US_mm137"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle2, GetPhantomSample("SND_en_US_PTPW_MM049"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle3, GetPhantomSample("SND_en_US_mm138"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle4, GetPhantomSample("SND_en_US_mm05"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle5, GetPhantomSample("SND_en_US_mm139"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle6, GetPhantomSample("SND_en_US_mm140"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle7, GetPhantomSample("SND_en_US_mm064"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle8, GetPhantomSample("SND_en_US_mm141"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle9, GetPhantomSample("SND_en_US_PTPW_MM045"));
-            propertyNameDictionary.Add(_COORDS_HighlightCorner2, GetPhantomSample("SND_en_US_mm142"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal6, GetPhantomSample("SND_en_US_mm143"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal7, GetPhantomSample("SND_en_US_PTPW_MM050"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal8, GetPhantomSample("SND_en_US_mm144"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal9, GetPhantomSample("SND_en_US_mm145"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal10, GetPhantomSample("SND_en_US_TB_WATER_WORKS"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal11, GetPhantomSample("SND_en_US_mm146"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal12, GetPhantomSample("SND_en_US_mm128"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal13, GetPhantomSample("SND_en_US_mm147"));
-            propertyNameDictionary.Add(_COORDS_HighlightHorizontal14, GetPhantomSample("SND_en_US_mm148"));
-            propertyNameDictionary.Add(_COORDS_HighlightCorner3, GetPhantomSample("SND_en_US_mm05"));
-            propertyNameDictionary.Add(_COORDS_HighlightVerticle10, GetPhantomSample("SND_en_US_mm149"));
+            propertyNameDictionary.Add(10, GetPhantomSample("SND_en_US_PTPW_MM048"));
+            propertyNameDictionary.Add(11, GetPhantomSample("SND_en_US_mm132"));
+            propertyNameDictionary.Add(12, GetPhantomSample("SND_en_US_PTPW_MM045"));
+            propertyNameDictionary.Add(13, GetPhantomSample("SND_en_US_mm133"));
+            propertyNameDictionary.Add(14, GetPhantomSample("SND_en_US_mm134"));
+            propertyNameDictionary.Add(15, GetPhantomSample("SND_en_US_mm127"));
+            propertyNameDictionary.Add(16, GetPhantomSample("SND_en_US_mm135"));
+            propertyNameDictionary.Add(17, GetPhantomSample("SND_en_US_PTPW_MM046"));
+            propertyNameDictionary.Add(18, GetPhantomSample("SND_en_US_mm136"));
+            propertyNameDictionary.Add(19, GetPhantomSample("SND_en_US_mm137"));
+            propertyNameDictionary.Add(20, GetPhantomSample("SND_en_US_PTPW_MM049"));
+            propertyNameDictionary.Add(21, GetPhantomSample("SND_en_US_mm138"));
+            propertyNameDictionary.Add(22, GetPhantomSample("SND_en_US_mm05"));
+            propertyNameDictionary.Add(23, GetPhantomSample("SND_en_US_mm139"));
+            propertyNameDictionary.Add(24, GetPhantomSample("SND_en_US_mm140"));
+            propertyNameDictionary.Add(25, GetPhantomSample("SND_en_US_mm064"));
+            propertyNameDictionary.Add(26, GetPhantomSample("SND_en_US_mm141"));
+            propertyNameDictionary.Add(27, GetPhantomSample("SND_en_US_PTPW_MM045"));
+            propertyNameDictionary.Add(28, GetPhantomSample("SND_en_US_mm142"));
+            propertyNameDictionary.Add(29, GetPhantomSample("SND_en_US_mm143"));
+            propertyNameDictionary.Add(30, GetPhantomSample("SND_en_US_PTPW_MM050"));
+            propertyNameDictionary.Add(31, GetPhantomSample("SND_en_US_mm144"));
+            propertyNameDictionary.Add(32, GetPhantomSample("SND_en_US_mm145"));
+            propertyNameDictionary.Add(33, GetPhantomSample("SND_en_US_TB_WATER_WORKS"));
+            propertyNameDictionary.Add(34, GetPhantomSample("SND_en_US_mm146"));
+            propertyNameDictionary.Add(35, GetPhantomSample("SND_en_US_mm128"));
+            propertyNameDictionary.Add(36, GetPhantomSample("SND_en_US_mm147"));
+            propertyNameDictionary.Add(37, GetPhantomSample("SND_en_US_mm148"));
+            propertyNameDictionary.Add(38, GetPhantomSample("SND_en_US_mm05"));
+            propertyNameDictionary.Add(39, GetPhantomSample("SND_en_US_mm149"));
 
             return propertyNameDictionary;
         }
@@ -2253,36 +2250,36 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             propertyTextureDictionary.Add(7, GetPhantomTextureFromJSON("GBCardCommunityChestFeature"));
             propertyTextureDictionary.Add(8, GetPhantomTextureFromJSON("GBCardBaltic"));
             propertyTextureDictionary.Add(9, GetPhantomTextureFromJSON("GBCardIncomeTax"));
-            propertyTextureDictionary.Add(_COORDS_Reel4, GetPhantomTextureFromJSON("GBTrainReadingRR"));
-            propertyTextureDictionary.Add(_COORDS_Reel5, GetPhantomTextureFromJSON("GBCardOriental"));
-            propertyTextureDictionary.Add(_COORDS_SymbolSize, GetPhantomTextureFromJSON("GBCardChanceFeature"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal1, GetPhantomTextureFromJSON("GBCardVermont"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal2, GetPhantomTextureFromJSON("GBCardConnecticut"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal3, GetPhantomTextureFromJSON("GBCardVisiting"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal4, GetPhantomTextureFromJSON("GBCardStCharles"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal5, GetPhantomTextureFromJSON("GBCardElectricCompany"));
-            propertyTextureDictionary.Add(_COORDS_HighlightCorner1, GetPhantomTextureFromJSON("GBCardState"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle1, GetPhantomTextureFromJSON("GBCardVirginia"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle2, GetPhantomTextureFromJSON("GBTrainPennRR"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle3, GetPhantomTextureFromJSON("GBCardStJame"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle4, GetPhantomTextureFromJSON("GBCardCommunityChestFeature"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle5, GetPhantomTextureFromJSON("GBCardTennessee"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle6, GetPhantomTextureFromJSON("GBCardNewYork"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle7, GetPhantomTextureFromJSON("GBCardFreeParking"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle8, GetPhantomTextureFromJSON("GBCardKentucky"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle9, GetPhantomTextureFromJSON("GBCardChanceFeature"));
-            propertyTextureDictionary.Add(_COORDS_HighlightCorner2, GetPhantomTextureFromJSON("GBCardIndiana"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal6, GetPhantomTextureFromJSON("GBCardIllinois"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal7, GetPhantomTextureFromJSON("GBTrainBORR"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal8, GetPhantomTextureFromJSON("GBCardAtlantic"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal9, GetPhantomTextureFromJSON("GBCardVentnor"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal10, GetPhantomTextureFromJSON("GBCardWaterWork"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal11, GetPhantomTextureFromJSON("GBCardMarvin"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal12, GetPhantomTextureFromJSON("GBCardGoToJail"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal13, GetPhantomTextureFromJSON("GBCardPacific"));
-            propertyTextureDictionary.Add(_COORDS_HighlightHorizontal14, GetPhantomTextureFromJSON("GBCardNCarolina"));
-            propertyTextureDictionary.Add(_COORDS_HighlightCorner3, GetPhantomTextureFromJSON("GBCardCommunityChestFeature"));
-            propertyTextureDictionary.Add(_COORDS_HighlightVerticle10, GetPhantomTextureFromJSON("GBCardPennAve"));
+            propertyTextureDictionary.Add(10, GetPhantomTextureFromJSON("GBTrainReadingRR"));
+            propertyTextureDictionary.Add(11, GetPhantomTextureFromJSON("GBCardOriental"));
+            propertyTextureDictionary.Add(12, GetPhantomTextureFromJSON("GBCardChanceFeature"));
+            propertyTextureDictionary.Add(13, GetPhantomTextureFromJSON("GBCardVermont"));
+            propertyTextureDictionary.Add(14, GetPhantomTextureFromJSON("GBCardConnecticut"));
+            propertyTextureDictionary.Add(15, GetPhantomTextureFromJSON("GBCardVisiting"));
+            propertyTextureDictionary.Add(16, GetPhantomTextureFromJSON("GBCardStCharles"));
+            propertyTextureDictionary.Add(17, GetPhantomTextureFromJSON("GBCardElectricCompany"));
+            propertyTextureDictionary.Add(18, GetPhantomTextureFromJSON("GBCardState"));
+            propertyTextureDictionary.Add(19, GetPhantomTextureFromJSON("GBCardVirginia"));
+            propertyTextureDictionary.Add(20, GetPhantomTextureFromJSON("GBTrainPennRR"));
+            propertyTextureDictionary.Add(21, GetPhantomTextureFromJSON("GBCardStJame"));
+            propertyTextureDictionary.Add(22, GetPhantomTextureFromJSON("GBCardCommunityChestFeature"));
+            propertyTextureDictionary.Add(23, GetPhantomTextureFromJSON("GBCardTennessee"));
+            propertyTextureDictionary.Add(24, GetPhantomTextureFromJSON("GBCardNewYork"));
+            propertyTextureDictionary.Add(25, GetPhantomTextureFromJSON("GBCardFreeParking"));
+            propertyTextureDictionary.Add(26, GetPhantomTextureFromJSON("GBCardKentucky"));
+            propertyTextureDictionary.Add(27, GetPhantomTextureFromJSON("GBCardChanceFeature"));
+            propertyTextureDictionary.Add(28, GetPhantomTextureFromJSON("GBCardIndiana"));
+            propertyTextureDictionary.Add(29, GetPhantomTextureFromJSON("GBCardIllinois"));
+            propertyTextureDictionary.Add(30, GetPhantomTextureFromJSON("GBTrainBORR"));
+            propertyTextureDictionary.Add(31, GetPhantomTextureFromJSON("GBCardAtlantic"));
+            propertyTextureDictionary.Add(32, GetPhantomTextureFromJSON("GBCardVentnor"));
+            propertyTextureDictionary.Add(33, GetPhantomTextureFromJSON("GBCardWaterWork"));
+            propertyTextureDictionary.Add(34, GetPhantomTextureFromJSON("GBCardMarvin"));
+            propertyTextureDictionary.Add(35, GetPhantomTextureFromJSON("GBCardGoToJail"));
+            propertyTextureDictionary.Add(36, GetPhantomTextureFromJSON("GBCardPacific"));
+            propertyTextureDictionary.Add(37, GetPhantomTextureFromJSON("GBCardNCarolina"));
+            propertyTextureDictionary.Add(38, GetPhantomTextureFromJSON("GBCardCommunityChestFeature"));
+            propertyTextureDictionary.Add(39, GetPhantomTextureFromJSON("GBCardPennAve"));
 
             Dictionary<int, PhantomSprite> propertyCardSpriteDictionary = new Dictionary<int,PhantomSprite>();
             int counter = 0;
@@ -2293,26 +2290,26 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                 comp = GetCardAECompCopy();
                 // Positions 0, 10, 20 and 30 (the railroads) put the texture on layer 3 and add
                 // the train art on layer 1. Every other card uses layer 2.
-                spot = counter == _COORDS_HighlightVerticle2 ||
+                spot = counter == 20 ||
                     counter == 0 ||
-                    counter == _COORDS_Reel4 ||
-                    counter == _COORDS_HighlightHorizontal7 ? 3 : 2;
+                    counter == 10 ||
+                    counter == 30 ? 3 : 2;
 
                 // Feature, corner, utility and Chance or Chest positions, along with Park Place
                 // (2) and Boardwalk (4), are shown as a plain texture. Only ordinary properties
                 // and railroads get the card composition.
-                if ((counter != _COORDS_HighlightHorizontal5) &&
-                    (counter != _COORDS_HighlightHorizontal10) &&
+                if ((counter != 17) &&
+                    (counter != 33) &&
                     (counter != 7) &&
-                    (counter != _COORDS_HighlightVerticle4) &&
-                    (counter != _COORDS_HighlightCorner3) &&
-                    (counter != _COORDS_SymbolSize) &&
-                    (counter != _COORDS_HighlightVerticle9) &&
+                    (counter != 22) &&
+                    (counter != 38) &&
+                    (counter != 12) &&
+                    (counter != 27) &&
                     (counter != 1) &&
                     (counter != 5) &&
-                    (counter != _COORDS_HighlightHorizontal12) &&
-                    (counter != _COORDS_HighlightVerticle7) &&
-                    (counter != _COORDS_HighlightHorizontal3) &&
+                    (counter != 35) &&
+                    (counter != 25) &&
+                    (counter != 15) &&
                     (counter != 2) && 
                     (counter != 4))
                 {
@@ -2425,8 +2422,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         /// <summary>
         /// Sprites 0 to 3 tint layers 1 to 12 fully in one train colour. Sprite 4 splits those
         /// layers into four groups of three: 12, 1 and 2 green, 3 to 5 yellow, 6 to 8 blue, and 9
-        /// to 11 purple. _COORDS_SymbolSize, _COORDS_Reel4 and _COORDS_Reel5 stand for layers 12,
-        /// 10 and 11 here.
+        /// to 11 purple.
         /// </summary>
         public PhantomSprite [] GetBoardAEComps()
         {
@@ -2445,7 +2441,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                     comp = GetAeComposition("GameBoardCoordsAECompData").Clone() as AnimatingAEComposition;
                     if (index == 4)
                     {
-                        comp.SetColorForLayer(_COORDS_SymbolSize, colorArray[0]);
+                        comp.SetColorForLayer(12, colorArray[0]);
                         comp.SetColorForLayer(1, colorArray[0]);
                         comp.SetColorForLayer(2, colorArray[0]);
                         comp.SetColorForLayer(3, colorArray[1]);
@@ -2455,16 +2451,15 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                         comp.SetColorForLayer(7, colorArray[2]);
                         comp.SetColorForLayer(8, colorArray[2]);
                         comp.SetColorForLayer(9, colorArray[3]);
-                        comp.SetColorForLayer(_COORDS_Reel4, colorArray[3]);
-                        comp.SetColorForLayer(_COORDS_Reel5, colorArray[3]);
+                        comp.SetColorForLayer(10, colorArray[3]);
+                        comp.SetColorForLayer(11, colorArray[3]);
                         spriteArray[4] = PhantomSpriteFactory.CreateAnimatingAECompSprite(comp, new PhantomPoint(0.5f, 0.5f), 0f);
                     }
                     else
                     {
-                        // _COORDS_HighlightHorizontal1 is 13, so the loop covers layers 1 to 12.
-                        for (int index2 = 1; index2 < _COORDS_HighlightHorizontal1; index2++)
+                        for (int iLayer = 1; iLayer <= 12; iLayer++)
                         {
-                            comp.SetColorForLayer(index2, colorArray[index]);
+                            comp.SetColorForLayer(iLayer, colorArray[index]);
                         }
                         spriteArray[index] = PhantomSpriteFactory.CreateAnimatingAECompSprite(comp, new PhantomPoint(0.5f, 0.5f), 0f);
                     }
@@ -2702,19 +2697,18 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         }
 
         /// <summary>
-        /// Bonus ID 11 (_COORDS_Reel5 used as a number) is Chance. Every other ID is Community
-        /// Chest.
+        /// Bonus ID 11 is Chance. Every other ID is Community Chest.
         /// </summary>
         public PhantomSprite GetQuestionMarkPickIcon(int iBonusId)
         {
-            string pStrName = iBonusId == _COORDS_Reel5 ? "PickIconChance" : "PickIconCommunityChest";
+            string pStrName = iBonusId == 11 ? "PickIconChance" : "PickIconCommunityChest";
             return PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON(pStrName), new PhantomPoint(0.5f, 0.5f), 1f);
         }
 
         public PhantomSprite GetChanceCommChestPickTitle(int iBonusId)
         {
             // The texture name is spelled as registered in the atlas, so it is kept as is.
-            string pStrName = iBonusId == _COORDS_Reel5 ? "PickTitleChance" : "PickTtileCommunityChest";
+            string pStrName = iBonusId == 11 ? "PickTitleChance" : "PickTtileCommunityChest";
             PhantomSprite title = PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON(pStrName), _pCoordLoader.GetMidPoint(_COORDS_PickTitle), 0f);
             return title;
         }
