@@ -543,19 +543,18 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             // Created before the dice loop and filled at the end of this method. GetPropertyCards
             // depends on the keys added below.
             _pDictionary_GameTilePositionGraphic = new Dictionary<int, PhantomTexture>();
-            // Each tile map wraps a single texture name. The variable names do not describe the
-            // texture names they hold.
-            string [] strArrayMain = new string [] { "SymbolA"};
-            string [] strArrayRedOni = new string [] { "SymbolB"};
-            string [] strArrayBlueOni = new string [] { "SymbolBonus"};
-            string [] strArrayKoma = new string [] { "SymbolC"};
-            string [] strArrayMask = new string [] { "SymbolD"};
-            string [] strArrayYokai = new string [] { "SymbolE"};
-            string [] strArrayTengu = new string [] { "SymbolF"};
-            string [] strArrayFox = new string [] { "SymbolG"};
-            string [] strArrayKitsune = new string [] { "SymbolH"};
-            string [] strArrayJiju = new string [] { "SymbolScatter"};
-            string [] strArrayWild = new string [] { "SymbolWild"};
+            // Each tile map wraps a single texture name.
+            string [] strArraySymbolA = new string [] { "SymbolA"};
+            string [] strArraySymbolB = new string [] { "SymbolB"};
+            string [] strArraySymbolBonus = new string [] { "SymbolBonus"};
+            string [] strArraySymbolC = new string [] { "SymbolC"};
+            string [] strArraySymbolD = new string [] { "SymbolD"};
+            string [] strArraySymbolE = new string [] { "SymbolE"};
+            string [] strArraySymbolF = new string [] { "SymbolF"};
+            string [] strArraySymbolG = new string [] { "SymbolG"};
+            string [] strArraySymbolH = new string [] { "SymbolH"};
+            string [] strArraySymbolScatter = new string [] { "SymbolScatter"};
+            string [] strArraySymbolWild = new string [] { "SymbolWild"};
 
             // Both arrays are built from the same textures in the same slot order, so free spins
             // show the same symbol art as the base game.
@@ -563,29 +562,29 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             pAnimTileMap_FreeStaticSymbols = new AnimatingTileMap[11];
             // The slot index is the symbol ID the reels use, not the order of the string arrays
             // above. For example, slot 10 is SymbolBonus and slot 2 is SymbolA.
-            pAnimTileMap_MainStaticSymbols[0] = new AnimatingTileMap(GetPhantomTileMap(strArrayWild), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[1] = new AnimatingTileMap(GetPhantomTileMap(strArrayJiju), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[2] = new AnimatingTileMap(GetPhantomTileMap(strArrayMain), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[3] = new AnimatingTileMap(GetPhantomTileMap(strArrayRedOni), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[4] = new AnimatingTileMap(GetPhantomTileMap(strArrayKoma), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[5] = new AnimatingTileMap(GetPhantomTileMap(strArrayMask), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[6] = new AnimatingTileMap(GetPhantomTileMap(strArrayYokai), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[7] = new AnimatingTileMap(GetPhantomTileMap(strArrayTengu), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[8] = new AnimatingTileMap(GetPhantomTileMap(strArrayFox), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[9] = new AnimatingTileMap(GetPhantomTileMap(strArrayKitsune), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_MainStaticSymbols[10] = new AnimatingTileMap(GetPhantomTileMap(strArrayBlueOni), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[0] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolWild), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[1] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolScatter), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[2] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolA), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[3] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolB), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[4] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolC), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[5] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolD), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[6] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolE), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[7] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolF), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[8] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolG), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[9] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolH), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_MainStaticSymbols[10] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolBonus), null, 0, 0, 0, 16.0f);
 
-            pAnimTileMap_FreeStaticSymbols[0] = new AnimatingTileMap(GetPhantomTileMap(strArrayWild), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[1] = new AnimatingTileMap(GetPhantomTileMap(strArrayJiju), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[2] = new AnimatingTileMap(GetPhantomTileMap(strArrayMain), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[3] = new AnimatingTileMap(GetPhantomTileMap(strArrayRedOni), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[4] = new AnimatingTileMap(GetPhantomTileMap(strArrayKoma), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[5] = new AnimatingTileMap(GetPhantomTileMap(strArrayMask), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[6] = new AnimatingTileMap(GetPhantomTileMap(strArrayYokai), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[7] = new AnimatingTileMap(GetPhantomTileMap(strArrayTengu), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[8] = new AnimatingTileMap(GetPhantomTileMap(strArrayFox), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[9] = new AnimatingTileMap(GetPhantomTileMap(strArrayKitsune), null, 0, 0, 0, 16.0f);
-            pAnimTileMap_FreeStaticSymbols[10] = new AnimatingTileMap(GetPhantomTileMap(strArrayBlueOni), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[0] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolWild), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[1] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolScatter), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[2] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolA), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[3] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolB), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[4] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolC), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[5] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolD), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[6] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolE), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[7] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolF), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[8] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolG), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[9] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolH), null, 0, 0, 0, 16.0f);
+            pAnimTileMap_FreeStaticSymbols[10] = new AnimatingTileMap(GetPhantomTileMap(strArraySymbolBonus), null, 0, 0, 0, 16.0f);
 
             // All five fonts come from the single Font1 JSON and differ only by name prefix.
             _pFont_MultiFont = GetPhantomFont("Font1", "MultiFont_");
@@ -666,8 +665,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             return GetPhantomSample("SND_train_whistle_1");
         }
         /// <summary>
-        /// Builds five looping anticipation sprites, one per reel. Each is centred on reel coord 7
-        /// + i, so reel 0 uses _COORDS_Reel1. bBase picks the plain or "Wild" composition and
+        /// Builds five looping anticipation sprites, one per reel. Each is centred on reel coord
+        /// _COORDS_Reel1 + i. bBase picks the plain or "Wild" composition and
         /// particle names. bFirst matters only when bBase is true: it picks which stored array
         /// receives the particles.
         /// </summary>
@@ -678,7 +677,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             {
                 anticipationArray[i] = PhantomSpriteFactory.CreateAnimatingAECompSprite(
                     GetAeComposition((bBase ? "" : "Wild") + "AnticipationAECompData").Clone() as AnimatingAEComposition,
-                    _pCoordLoader.GetMidPoint(7 + i), 0.0f);
+                    _pCoordLoader.GetMidPoint(_COORDS_Reel1 + i), 0.0f);
                 // A new particle sprite for every reel, so the five reels never share one emitter.
                 PhantomSprite particles = PhantomSpriteFactory.CreateParticleSprite(
                     GetNewParticleSystem((bBase ? "" : "Wild") + "Anticipation").Clone(), new PhantomPoint(0.5f, 0.5f), 1f, false, false);
@@ -807,8 +806,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         /// </summary>
         public PhantomSprite GetReelPlate(int iBonusID)
         {
-            PhantomSprite reelPlate = new PhantomSprite();
-            reelPlate = PhantomSpriteFactory.CreateTextureSprite(
+            PhantomSprite reelPlate = PhantomSpriteFactory.CreateTextureSprite(
                 GetPhantomTextureFromJSON("ReelPlate1"), new PhantomPoint(0.5f, 0.5f), 1f);
             reelPlate.SetScale(2f);
             return reelPlate;
@@ -819,7 +817,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         /// </summary>
         public PhantomRect GetClipRectForReel(int iReelID)
         {
-            PhantomRect clipRect = _pCoordLoader.GetRect(7 + iReelID);
+            PhantomRect clipRect = _pCoordLoader.GetRect(_COORDS_Reel1 + iReelID);
             // The top edge moves up and the height grows by the same amount, so the bottom edge
             // stays where it was. For example, y 0.10 with h 0.50 becomes y about 0.0974 with h
             // about 0.5026, and both still end at 0.60.
@@ -1238,9 +1236,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             // The composition loops and starts at the current time, so it is already moving when
             // the caller adds it.
             pAEComp.SetLoopFlag(true);           
-            PhantomSprite c = PhantomSpriteFactory.CreateAnimatingAECompSprite(pAEComp, new PhantomPoint(0.5f, 0.5f), 1f);
-            c.QueueStartAnimation(PhantomUtil.PhantomGetTimeMS());
-            return c;
+            PhantomSprite pSprite = PhantomSpriteFactory.CreateAnimatingAECompSprite(pAEComp, new PhantomPoint(0.5f, 0.5f), 1f);
+            pSprite.QueueStartAnimation(PhantomUtil.PhantomGetTimeMS());
+            return pSprite;
         }
 
         /// <summary>
@@ -1282,9 +1280,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         public PhantomSprite GetCharacterPickemPrize(int iType, long iValue, bool bPicked)
         {
             String pStrName = GetPrizeNameString(iType, iValue, !bPicked);
-            PhantomSprite k = bPicked ? PhantomSpriteFactory.CreateAnimatingAECompSprite(GetAeComposition(pStrName), new PhantomPoint(0.5f, 0.5f), 0f) :
+            return bPicked ? PhantomSpriteFactory.CreateAnimatingAECompSprite(GetAeComposition(pStrName), new PhantomPoint(0.5f, 0.5f), 0f) :
                 PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON(pStrName), new PhantomPoint(0.5f, 0.5f), 0f);
-            return k;
         }
 
         public PhantomSprite GetPickedParticle()
@@ -1294,8 +1291,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 
         public PhantomSprite GetPickACharacterTitle()
         {
-            PhantomSprite j = PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON("PickACharacter"), _pCoordLoader.GetMidPoint(_COORDS_PickTitle), 0f);
-            return j;
+            return PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON("PickACharacter"), _pCoordLoader.GetMidPoint(_COORDS_PickTitle), 0f);
         }
 
         /// <summary>
@@ -1406,8 +1402,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         public PhantomSprite GetWaterElectricBonusName(int ID)
         {
             string pStrName = ID == 2 ? "PickTitleWaterWorks" : "PickTitleElectricCompany";
-            PhantomSprite k = PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON(pStrName), _pCoordLoader.GetMidPoint(_COORDS_PickTitle), 0f);
-            return k;
+            return PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON(pStrName), _pCoordLoader.GetMidPoint(_COORDS_PickTitle), 0f);
         }
 
         /// <summary>
@@ -1527,8 +1522,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 
         public PhantomSprite GetAwardAllPrize(bool bPicked)
         {
-            PhantomTexture pText = bPicked ? GetPhantomTextureFromJSON("SpinAward7") : GetPhantomTextureFromJSON("SpinGreyAward7");
-            return PhantomSpriteFactory.CreateTextureSprite(pText, new PhantomPoint(0.5f, 0.5f), 0f);
+            PhantomTexture pTexture = bPicked ? GetPhantomTextureFromJSON("SpinAward7") : GetPhantomTextureFromJSON("SpinGreyAward7");
+            return PhantomSpriteFactory.CreateTextureSprite(pTexture, new PhantomPoint(0.5f, 0.5f), 0f);
         }
 
         /// <summary>
@@ -1674,7 +1669,6 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         /// </summary>
         public PhantomSprite GetCommChestMultiplierSprite(int iMulti)
         {
-            PhantomSprite multiplierSprite = new PhantomSprite();
             AnimatingAEComposition pComp = new AnimatingAEComposition();
             switch (iMulti)
             {
@@ -1694,8 +1688,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                     pComp = GetAeComposition("CommunityChestThirtyXAECompData");
                     break;
             }
-            multiplierSprite = PhantomSpriteFactory.CreateAnimatingAECompSprite(pComp.Clone() as AnimatingAEComposition, new PhantomPoint(0.5f, 0.5f), 0f);
-            return multiplierSprite;
+            return PhantomSpriteFactory.CreateAnimatingAECompSprite(pComp.Clone() as AnimatingAEComposition, new PhantomPoint(0.5f, 0.5f), 0f);
         }
 
         /// <summary>
@@ -1704,7 +1697,6 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         /// </summary>
         public PhantomSprite GetCommChestTextureMultiplier(int iMulti)
         {
-            PhantomSprite multiplierSprite = new PhantomSprite();
             PhantomTexture texture;
             switch (iMulti)
             {
@@ -1727,8 +1719,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                     texture = GetPhantomTextureFromJSON("FiveChest");
                     break;
             }
-            multiplierSprite = PhantomSpriteFactory.CreateTextureSprite(texture, _pCoordLoader.GetMidPoint(_COORDS_FiveChest), 0f);
-            return multiplierSprite;
+            return PhantomSpriteFactory.CreateTextureSprite(texture, _pCoordLoader.GetMidPoint(_COORDS_FiveChest), 0f);
         }
 
         /// <summary>
@@ -2153,8 +2144,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 
         private AnimatingAEComposition GetCopyOfGameTilesAEComp()
         {
-            AnimatingAEComposition origComp = GetAeComposition("GameTilesAECompData").Clone() as AnimatingAEComposition;
-            return origComp;
+            return GetAeComposition("GameTilesAECompData").Clone() as AnimatingAEComposition;
         }
 
         public PhantomSprite [] GetTrainGlows()
@@ -2333,8 +2323,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 
         private AnimatingAEComposition GetCardAECompCopy()
         {
-            AnimatingAEComposition origComp = GetAeComposition("GBCardCoordsAECompData").Clone() as AnimatingAEComposition;
-            return origComp;
+            return GetAeComposition("GBCardCoordsAECompData").Clone() as AnimatingAEComposition;
         }
 
         /// <summary>
@@ -2641,8 +2630,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         public PhantomSprite GetCommChanceFSPickPrize(int iType, long iValue, bool bPicked)
         {
             String pStrName = GetChanceCommChestFSPrizeName(iType, iValue, bPicked);
-            PhantomSprite k = PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON(pStrName), new PhantomPoint(0.5f, 0.5f), 1f);
-            return k;
+            return PhantomSpriteFactory.CreateTextureSprite(GetPhantomTextureFromJSON(pStrName), new PhantomPoint(0.5f, 0.5f), 1f);
         }
 
         /// <summary>
