@@ -135,7 +135,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             this._pSprite_BonusName.QueueFade(fTime, 0f, 1f, _PICK_INFO_FADE_DURATION);
             this._pSprite_PickEncouragement_First.QueueFade(fTime, 0f, 1f, _PICK_INFO_FADE_DURATION);
             this._pSprite_TallyAEComp.QueueFade(fTime, 0f, 1f, _PICK_INFO_FADE_DURATION);
-            this._pSprite_TallyText[1].QueueChangeText(fTime, "1x");
+            this._pSprite_TallyText[_TALLY_MULTI].QueueChangeText(fTime, "1x");
             this._pSprite_SoundController.QueuePlaySound(fTime, this._pSample_MusicLoop, true);
             this._pSprite_SoundController.QueuePlaySound(fTime, this._pSample_PickACardIntro);
             // Replays the pick prompt if no pick arrives within 18 seconds; a click clears this
@@ -147,7 +147,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
 
         public bool IsClickInsideButton(PhantomPoint pPoint)
         {
-            return this.WasClickInsideButton(0, pPoint) || this.WasClickInsideButton(1, pPoint);
+            return this.WasClickInsideButton(_BUTTON_LEFT, pPoint) || this.WasClickInsideButton(_BUTTON_RIGHT, pPoint);
         }
 
         public float PerformClick(PhantomPoint pPoint_ClickPoint, float fTime)
@@ -155,7 +155,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             float timeMs = fTime;
             // Any click not inside the left button is treated as the right one, so callers must
             // check IsClickInsideButton first.
-            int buttonIndex = this._pButtonArray[0].ClickIsInsideButton(pPoint_ClickPoint) ? 0 : 1;
+            int buttonIndex = this._pButtonArray[_BUTTON_LEFT].ClickIsInsideButton(pPoint_ClickPoint) ? _BUTTON_LEFT : _BUTTON_RIGHT;
             this._pSprite_KeepPickingTimer.ClearActionsQueue();
             // The prompt is faded out using the pick count before it is incremented, so the same
             // sprite that was faded in is faded out.
@@ -402,7 +402,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                 // Must match GetModifierForPrize: bonus 1 sums multipliers and replaces credit,
                 // others replace multiplier and sum credit. E.g. bonus 1 with 1x then +2 shows 3x.
                 this._iCurrentMulti = this._iBonusID == 1 ? this._iCurrentMulti + this._pPrize_Picked.iPrizeValue : this._pPrize_Picked.iPrizeValue;
-                this._pSprite_TallyText[1].SetText(this._iCurrentMulti.ToString() + "x");
+                this._pSprite_TallyText[_TALLY_MULTI].SetText(this._iCurrentMulti.ToString() + "x");
                 this._pSprite_SoundController.QueuePlaySound(now, this._pSample_MultiPick, false);
             }
             else
@@ -410,7 +410,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
                 this._iCurrentCredit = this._iBonusID == 1 ? this._pPrize_Picked.iPrizeValue : this._iCurrentCredit + this._pPrize_Picked.iPrizeValue;
                 // Money strings get the last format flag only when bet per line is at least 100
                 // pennies.
-                this._pSprite_TallyText[0].SetText(HydraUtil.GetMoneyStringFromPennies(this._iCurrentCredit, true, this._iBetPerLine >= 100L, false, 1));
+                this._pSprite_TallyText[_TALLY_CREDIT].SetText(HydraUtil.GetMoneyStringFromPennies(this._iCurrentCredit, true, this._iBetPerLine >= 100L, false, 1));
                 this._pSprite_SoundController.QueuePlaySound(now, this._pSample_CreditPick, false);
             }
         }
@@ -419,7 +419,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
         {
             // Total win is credit times multiplier, e.g. 500 pennies at 3x gives 1500.
             float countupDuration = this.GetDurationForCountup(this._iCurrentCredit * this._iCurrentMulti);
-            this._pSprite_TallyText[2].SetText(HydraUtil.GetMoneyStringFromPennies(this._iCurrentCredit * this._iCurrentMulti, true, this._iBetPerLine >= 100L, false, 1));
+            this._pSprite_TallyText[_TALLY_TOTAL].SetText(HydraUtil.GetMoneyStringFromPennies(this._iCurrentCredit * this._iCurrentMulti, true, this._iBetPerLine >= 100L, false, 1));
             // The count-up begins 2000 ms after fTime, leaving the total on screen before credits
             // roll.
             this._pCreditAccumulator.Add(this._iCurrentCredit * this._iCurrentMulti, countupDuration, fTime + 2000f);
@@ -484,26 +484,26 @@ namespace RENNOTIA.Foundation.Slot.Hydra.MonopolyPartyTrain
             this._pSprite_SoundController = new PhantomSprite();
             this._pSprite_Timer = new PhantomSprite();
             this._pCreditAccumulator = new CreditAccumulator(new PhantomSprite());
-            this._pButtonArray = new MonopolyButton[2];
-            this._pButtonArray[0] = new MonopolyButton(this._pAssetMap.GetElectricWaterButtonRect(0));
-            this._pButtonArray[1] = new MonopolyButton(this._pAssetMap.GetElectricWaterButtonRect(1));
+            this._pButtonArray = new MonopolyButton[_BUTTON_COUNT];
+            this._pButtonArray[_BUTTON_LEFT] = new MonopolyButton(this._pAssetMap.GetElectricWaterButtonRect(_BUTTON_LEFT));
+            this._pButtonArray[_BUTTON_RIGHT] = new MonopolyButton(this._pAssetMap.GetElectricWaterButtonRect(_BUTTON_RIGHT));
             this._pSprite_AECompMaster = this._pAssetMap.GetWaterElectricMasterAEComp();
             this._pSprite_BonusName = this._pAssetMap.GetWaterElectricBonusName(this._iBonusID);
             this._pSprite_PickEncouragement_First = this._pAssetMap.GetPickMessage(this._iBonusID);
             // Pick message 0 is the shared last-pick message, independent of bonus id.
             this._pSprite_PickEncouragement_Last = this._pAssetMap.GetPickMessage(0);
-            this._pSprite_TallyText = new PhantomSprite[3];
+            this._pSprite_TallyText = new PhantomSprite[_TALLY_PART_COUNT];
             // Tally slots: 0 credit, 1 multiplier, 2 total, placed in tally layers 1, 2 and 3.
-            this._pSprite_TallyText[0] = this._pAssetMap.GetMultiFontColored(true);
-            this._pSprite_TallyText[1] = this._pAssetMap.GetMultiFontColored(true);
-            this._pSprite_TallyText[2] = this._pAssetMap.GetMultiFontColored(true);
+            this._pSprite_TallyText[_TALLY_CREDIT] = this._pAssetMap.GetMultiFontColored(true);
+            this._pSprite_TallyText[_TALLY_MULTI] = this._pAssetMap.GetMultiFontColored(true);
+            this._pSprite_TallyText[_TALLY_TOTAL] = this._pAssetMap.GetMultiFontColored(true);
             this._pSprite_TallyAEComp = this._pAssetMap.GetWaterElectricTallyAEComp();
             AnimatingAEComposition animComp0 = this._pSprite_TallyAEComp.GetAnimatingTileMap() as AnimatingAEComposition;
-            animComp0.ReplaceLayerWithPhantomSprite(1, this._pSprite_TallyText[0]);
+            animComp0.ReplaceLayerWithPhantomSprite(1, this._pSprite_TallyText[_TALLY_CREDIT]);
             AnimatingAEComposition animComp1 = this._pSprite_TallyAEComp.GetAnimatingTileMap() as AnimatingAEComposition;
-            animComp1.ReplaceLayerWithPhantomSprite(2, this._pSprite_TallyText[1]);
+            animComp1.ReplaceLayerWithPhantomSprite(2, this._pSprite_TallyText[_TALLY_MULTI]);
             AnimatingAEComposition animComp2 = this._pSprite_TallyAEComp.GetAnimatingTileMap() as AnimatingAEComposition;
-            animComp2.ReplaceLayerWithPhantomSprite(3, this._pSprite_TallyText[2]);
+            animComp2.ReplaceLayerWithPhantomSprite(3, this._pSprite_TallyText[_TALLY_TOTAL]);
             this._pSprite_CardGlowBackground = new PhantomSprite[2];
             this._pSprite_CardGlowBackground[0] = this._pAssetMap.GetCardPickGlowSprite();
             this._pSprite_CardGlowBackground[1] = this._pAssetMap.GetCardPickGlowSprite();
