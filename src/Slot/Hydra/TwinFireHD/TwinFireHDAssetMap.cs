@@ -208,8 +208,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.TwinFireHD
         /// </summary>
         private const float _STANDARD_FRAMERATE = 16.0f;
         /// <summary>
-        /// Used as the reel count in InitTextures. The matching load loop in InitAssetConfigs
-        /// writes the literal 5 instead, so the two must be changed together.
+        /// The reel count of the load loop in InitAssetConfigs and of InitTextures.
         /// </summary>
         private const int CONST_NUM_GIG = 5;
         private const int CONST_NUM_LADDER_LEVELS = 10;
@@ -255,11 +254,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra.TwinFireHD
         private PhantomColor _BG_BLUECOLOR = new PhantomColor(43f / 255.0f, 0f, 234f / 255.0f, 1.0f);
         private PhantomColor _SYMBOL_BLUE = new PhantomColor(12f/255f, 45f/255f, 166f/255f, 1.0f);
         /// <summary>
-        /// Despite the name, this is (200/255 ≈ 0.784, 0, 0, 1), which has no green component. It
-        /// is applied to layer 0 of the free games and jackpot tower symbol and landing
-        /// compositions.
+        /// Applied to layer 0 of the free games and jackpot tower symbol and landing compositions.
         /// </summary>
-        private PhantomColor _SYMBOL_YELLOW = new PhantomColor(200f/255f, 0f, 0f, 1.0f);
+        private PhantomColor _SYMBOL_RED = new PhantomColor(200f/255f, 0f, 0f, 1.0f);
         
         public TwinFireHDAssetMap(Atlas atlas) : base(atlas) { }
         
@@ -387,8 +384,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.TwinFireHD
             amAssetConfig.AddFileToLoad(new WrappedAssetData("Sym_MiniReel_Back_AECompData", typeof(AnimatingAEComposition), viewWidth, viewHeight));
             
             // Five files for each of the five reels, 25 in all, numbered 01 to 05 by the "_0"
-            // prefixes. The bound is a literal, kept equal to CONST_NUM_GIG.
-            for (int nIter = 0; nIter < 5; ++nIter)
+            // prefixes.
+            for (int nIter = 0; nIter < CONST_NUM_GIG; ++nIter)
             {
                 amAssetConfig.AddFileToLoad(new WrappedAssetData(CONST_STR_GIG_PAYS_PREFIX + (nIter + 1).ToString() + CONST_STR_AE_POST, typeof(AnimatingAEComposition), viewWidth, viewHeight));
                 amAssetConfig.AddFileToLoad(new WrappedAssetData(CONST_STR_GIG_REELS_BOT_PREFIX + (nIter + 1).ToString() + CONST_STR_AE_POST, typeof(AnimatingAEComposition), viewWidth, viewHeight));
@@ -682,16 +679,16 @@ namespace RENNOTIA.Foundation.Slot.Hydra.TwinFireHD
             // Colours are applied after all nine have been fetched. Indices 14 and 15 share one
             // colour and 16 gets the other. The landing compositions below repeat the same
             // pairing.
-            pAEComp_Symbols[14].SetColorForLayer(0, _SYMBOL_YELLOW);
-            pAEComp_Symbols[15].SetColorForLayer(0, _SYMBOL_YELLOW);
+            pAEComp_Symbols[14].SetColorForLayer(0, _SYMBOL_RED);
+            pAEComp_Symbols[15].SetColorForLayer(0, _SYMBOL_RED);
             pAEComp_Symbols[16].SetColorForLayer(0, _SYMBOL_BLUE);
             
             pAEComp_Landing_Bonus = GetAeComposition("Sym_Bonus_Anticipation_AECompData");
             pAEComp_Landing_FreeGames = GetAeComposition("Sym_FreeGames_Anticipation_AECompData");
             pAEComp_Landing_JackpotTower = GetAeComposition("Sym_JackpotTower_Anticipation_AECompData");
             pAEComp_Landing_QuickHit = GetAeComposition("Sym_QuickHit_Anticipation_AECompData");
-            pAEComp_Landing_FreeGames.SetColorForLayer(0, _SYMBOL_YELLOW);
-            pAEComp_Landing_JackpotTower.SetColorForLayer(0, _SYMBOL_YELLOW);
+            pAEComp_Landing_FreeGames.SetColorForLayer(0, _SYMBOL_RED);
+            pAEComp_Landing_JackpotTower.SetColorForLayer(0, _SYMBOL_RED);
             pAEComp_Landing_Bonus.SetColorForLayer(0, _SYMBOL_BLUE);
 
             pAEComp_JackpotTowerIntro = GetAeComposition("Overlay_JackpotTower_AECompData");
