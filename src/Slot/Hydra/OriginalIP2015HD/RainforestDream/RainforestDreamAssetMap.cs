@@ -9,7 +9,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD.RainforestDream
 	{
 		public CoordLoader coordLoader_RD;
 
-		public MathLoader mathLoader_WH;
+		public MathLoader mathLoader_RD;
 
 		/// <summary>
 		/// Three help pages, filled in order from Help1_Data to Help3_Data.
@@ -275,7 +275,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD.RainforestDream
 		
 			this.coordLoader_RD = GetCoordLoader("RainforestHD_Coords");
 			// The two false flags are passed through to GetMathLoader unchanged.
-			this.mathLoader_WH = GetMathLoader("RainforestDream96", false, false);
+			this.mathLoader_RD = GetMathLoader("RainforestDream96", false, false);
 		
 			this.pAEComp_Paycharts[0] = GetAeComposition("Help1_Data");
 			this.pAEComp_Paycharts[1] = GetAeComposition("Help2_Data");
@@ -394,16 +394,16 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD.RainforestDream
 			
 			// These arrays list the frames for each tile map. An AnimatingTileMap's third argument
 			// is a frame index into the array that built its map.
-			string[] texNames = new string[]
+			string[] strArray_FullWild14 = new string[]
 			{
 				"BGSymFullWild1", "BGSymFullWild4"
 			};
-			string[] texNames2 = new string[]
+			string[] strArray_FullWild23 = new string[]
 			{
 				"BGSymFullWild2", "BGSymFullWild3"
 			};
 
-			string[] texNames3 = new string[]
+			string[] strArray_Wild = new string[]
 			{
 				"BGSymWild"
 			};
@@ -411,41 +411,39 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD.RainforestDream
 			// Frames 5 to 13 of this list are BGSymA to BGSymI in order. Those are the frames used
 			// by base symbols 5 to 13, so entries before index 5 must keep their positions for
 			// that mapping to hold.
-			string[] texNames4 = new string[]
+			string[] strArray_Symbols = new string[]
 			{
 				"BGSymA", "BGSymFullWild1", "BGSymFullWild2", "BGSymFullWild3", "BGSymFullWild4","BGSymA", "BGSymB", "BGSymC", "BGSymD", "BGSymE", "BGSymF", "BGSymG", "BGSymH", "BGSymI","BGSymI"
 			};
 			
-			PhantomTileMap sprite = GetPhantomTileMap(texNames);
-			PhantomTileMap sprite2 = GetPhantomTileMap(texNames2);
-			// sprite3 is built from texNames4 and sprite4 from texNames3. The numbering of the
-			// variables differs from the numbering of the arrays.
-			PhantomTileMap sprite3 = GetPhantomTileMap(texNames4);
-			PhantomTileMap sprite4 = GetPhantomTileMap(texNames3);
+			PhantomTileMap pTileMap_FullWild14 = GetPhantomTileMap(strArray_FullWild14);
+			PhantomTileMap pTileMap_FullWild23 = GetPhantomTileMap(strArray_FullWild23);
+			PhantomTileMap pTileMap_Symbols = GetPhantomTileMap(strArray_Symbols);
+			PhantomTileMap pTileMap_Wild = GetPhantomTileMap(strArray_Wild);
 			this.pAnims_BaseSymbols = new AnimatingTileMap[15];
 			// Symbol 0 uses the single BGSymWild frame.
-			this.pAnims_BaseSymbols[0] = new AnimatingTileMap(sprite4, null, 0, 0, 0, 30f, false, 0f, 0, 0);
-			// Symbols 1 and 4 use frames 0 and 1 of sprite, which are BGSymFullWild1 and
+			this.pAnims_BaseSymbols[0] = new AnimatingTileMap(pTileMap_Wild, null, 0, 0, 0, 30f, false, 0f, 0, 0);
+			// Symbols 1 and 4 use frames 0 and 1 of pTileMap_FullWild14, which are BGSymFullWild1 and
 			// BGSymFullWild4.
-			this.pAnims_BaseSymbols[1] = new AnimatingTileMap(sprite, null, 0, 0, 0, 30f, false, 0f, 0, 0);
-			// Symbols 2 and 3 use frames 0 and 1 of sprite2, which are BGSymFullWild2 and
+			this.pAnims_BaseSymbols[1] = new AnimatingTileMap(pTileMap_FullWild14, null, 0, 0, 0, 30f, false, 0f, 0, 0);
+			// Symbols 2 and 3 use frames 0 and 1 of pTileMap_FullWild23, which are BGSymFullWild2 and
 			// BGSymFullWild3.
-			this.pAnims_BaseSymbols[2] = new AnimatingTileMap(sprite2, null, 0, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[3] = new AnimatingTileMap(sprite2, null, 1, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[4] = new AnimatingTileMap(sprite, null, 1, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[2] = new AnimatingTileMap(pTileMap_FullWild23, null, 0, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[3] = new AnimatingTileMap(pTileMap_FullWild23, null, 1, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[4] = new AnimatingTileMap(pTileMap_FullWild14, null, 1, 0, 0, 30f, false, 0f, 0, 0);
 			// For symbols 5 to 13, the frame index equals the symbol id. For example, id 9 takes
-			// frame 9 of texNames4, which is BGSymE.
-			this.pAnims_BaseSymbols[5] = new AnimatingTileMap(sprite3, null, 5, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[6] = new AnimatingTileMap(sprite3, null, 6, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[7] = new AnimatingTileMap(sprite3, null, 7, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[8] = new AnimatingTileMap(sprite3, null, 8, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[9] = new AnimatingTileMap(sprite3, null, 9, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[10] = new AnimatingTileMap(sprite3, null, 10, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[11] = new AnimatingTileMap(sprite3, null, 11, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[12] = new AnimatingTileMap(sprite3, null, 12, 0, 0, 30f, false, 0f, 0, 0);
-			this.pAnims_BaseSymbols[13] = new AnimatingTileMap(sprite3, null, 13, 0, 0, 30f, false, 0f, 0, 0);
+			// frame 9 of strArray_Symbols, which is BGSymE.
+			this.pAnims_BaseSymbols[5] = new AnimatingTileMap(pTileMap_Symbols, null, 5, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[6] = new AnimatingTileMap(pTileMap_Symbols, null, 6, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[7] = new AnimatingTileMap(pTileMap_Symbols, null, 7, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[8] = new AnimatingTileMap(pTileMap_Symbols, null, 8, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[9] = new AnimatingTileMap(pTileMap_Symbols, null, 9, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[10] = new AnimatingTileMap(pTileMap_Symbols, null, 10, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[11] = new AnimatingTileMap(pTileMap_Symbols, null, 11, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[12] = new AnimatingTileMap(pTileMap_Symbols, null, 12, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[13] = new AnimatingTileMap(pTileMap_Symbols, null, 13, 0, 0, 30f, false, 0f, 0, 0);
 			// Symbol 14 uses the same map and frame as symbol 2, BGSymFullWild2.
-			this.pAnims_BaseSymbols[14] = new AnimatingTileMap(sprite2, null, 0, 0, 0, 30f, false, 0f, 0, 0);
+			this.pAnims_BaseSymbols[14] = new AnimatingTileMap(pTileMap_FullWild23, null, 0, 0, 0, 30f, false, 0f, 0, 0);
 			
 			this.pTexture_Vines = GetPhantomTextureFromJSON("FGWildLockFrame");
 			
