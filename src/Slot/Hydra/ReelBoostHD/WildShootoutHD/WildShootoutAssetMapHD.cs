@@ -257,13 +257,12 @@ namespace RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD
 		}
 
 		/// <summary>
-		/// The array index is the symbol ID from WildShootoutSlotEnumsHD, so the length of 17
-		/// equals SYMBOL_COUNT. The base and free arrays share the same layout and differ only in
+		/// The array index is the symbol ID from WildShootoutSlotEnumsHD. The base and free arrays share the same layout and differ only in
 		/// the tile maps they use.
 		/// </summary>
 		private void SetupAnimatedTileMaps()
 		{
-			pAnims_Main = new AnimatingTileMap[17];
+			pAnims_Main = new AnimatingTileMap[WildShootoutSlotEnumsHD.SYMBOL_COUNT];
 			// The wild uses its full-size tile map (tile 0) instead of tile 0 of the static sheet.
 			pAnims_Main[0] = new AnimatingTileMap(pTileMap_WildSymbolFullMain, null, 0);
 			pAnims_Main[1] = new AnimatingTileMap(pTileMap_MainStaticSymbols, null, 1);
@@ -288,7 +287,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.ReelBoostHD.WildShootoutHD
 			pAnims_Main[16] = new AnimatingTileMap(pTileMap_SheriffMainSymbolBottom, null, 0);
 			// This must keep the same index layout as pAnims_Main, because a symbol ID is used to
 			// index either array.
-			pAnims_Free = new AnimatingTileMap[17];
+			pAnims_Free = new AnimatingTileMap[WildShootoutSlotEnumsHD.SYMBOL_COUNT];
 			pAnims_Free[0] = new AnimatingTileMap(pTileMap_WildSymbolFullFree, null, 0);
 			pAnims_Free[1] = new AnimatingTileMap(pTileMap_FreeStaticSymbols, null, 1);
 			pAnims_Free[2] = new AnimatingTileMap(pTileMap_FreeStaticSymbols, null, 2);

@@ -196,8 +196,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave
         {			
 			// Both arrays are sized to CashWaveSlotEnums.SYMBOL_COUNT and indexed by the SYMBOL_
 			// constants. Every slot from 0 to 11 is filled below.
-			pAnims_MainSymbols = new AnimatingTileMap[12];
-			pAnims_FreeSymbols = new AnimatingTileMap[12];
+			pAnims_MainSymbols = new AnimatingTileMap[CashWaveSlotEnums.SYMBOL_COUNT];
+			pAnims_FreeSymbols = new AnimatingTileMap[CashWaveSlotEnums.SYMBOL_COUNT];
 
 			// Symbols 2 to 10 have no animation. Start, end and tile index are all n, so each one
 			// shows its single static tile from the symbol set.

@@ -13,9 +13,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave
 		
         public CashWaveMathClass()
         {
-            // The outer dimension is the reel-set count, which is REEL_SET_COUNT.
-            iReelProbs = new Int32[2][][];
-            iReelProbsCopy = new Int32[2][][];
+            // The outer dimension is the reel-set count.
+            iReelProbs = new Int32[CashWaveSlotEnums.REEL_SET_COUNT][][];
+            iReelProbsCopy = new Int32[CashWaveSlotEnums.REEL_SET_COUNT][][];
         }
 		
 		protected override void CreateReelProbs()
@@ -28,7 +28,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave
                 "Free"
             };
 
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < CashWaveSlotEnums.REEL_SET_COUNT; i++)
             {
                 iReelProbs[i] = mathLoader.GetReelProbs(reelProbKeys[i]);
             }
@@ -38,11 +38,11 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave
         {
             // Index 0 holds the base-game reels and index 1 the free-spin reels, matching
             // REEL_SET_MAIN and REEL_SET_FREE.
-            string[] reelProbKeys = { "BaseR_", "FSR_" };
+            string[] weightTablePrefixes = { "BaseR_", "FSR_" };
 
-            pwtReelWeights = new PhantomWeightTable[2][];
+            pwtReelWeights = new PhantomWeightTable[CashWaveSlotEnums.REEL_SET_COUNT][];
 
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < CashWaveSlotEnums.REEL_SET_COUNT; i++)
             {
                 pwtReelWeights[i] = new PhantomWeightTable[NUM_REELS];
 
@@ -51,7 +51,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWave
                 for (int j = 0; j < NUM_REELS; j++)
                 {
                     pwtReelWeights[i][j] = new PhantomWeightTable();
-                    pwtReelWeights[i][j] = mathLoader.GetWeightTable(reelProbKeys[i] + j);
+                    pwtReelWeights[i][j] = mathLoader.GetWeightTable(weightTablePrefixes[i] + j);
                 }
             }
         }
