@@ -52,7 +52,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Yahtzee {
             for(int reelIndex = 0; reelIndex < 5; ++reelIndex)
             {
                 // Each reel shows three visible rows, clipped to its own rect within this set.
-                HydraSlotReel reel = new HydraSlotReel(reelIndex, symbols, reelProbs[reelIndex], 3, GetClipRectForReelOnSet(reelSetID, reelIndex));
+                HydraSlotReel reel = new HydraSlotReel(reelIndex, symbols, reelProbs[reelIndex], VISIBLE_ROWS, GetClipRectForReelOnSet(reelSetID, reelIndex));
                 reel.SetReelStopSound(assetMap_HydraBase.pSample_reelstop);
                 set.Add(reel);
             }
@@ -81,9 +81,9 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Yahtzee {
         /// </summary>
         public virtual bool PaylineUsesMultiplierForPayout(PhantomArrayList<HydraSymbol> pList_PaylineSymbols, int iPaylineIndex)
         {
-            for(int paylineIndex = 0; paylineIndex < pList_PaylineSymbols.Size(); ++paylineIndex)
+            for(int iSymbol = 0; iSymbol < pList_PaylineSymbols.Size(); ++iSymbol)
             {
-                if(pList_PaylineSymbols.At(paylineIndex).SymbolIsWild())
+                if(pList_PaylineSymbols.At(iSymbol).SymbolIsWild())
                 {
                     return true;
                 }
