@@ -218,8 +218,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.CashSpin
 			pTileMap_WinHighlightAnim = GetPhantomTileMap(AssetMapHelper.CreateStringArrayForAsset("WinHighlightAnim_", 17));
 			// The order of this list sets each symbol's frame index. Ace to Nine sit at 5 to 10,
 			// matching the pAnims_Main slots that use them.
-			string[] addMe = new string[] { "WildSymbolAnim_01", "DiamondSymbolAnim_01", "RubySymbolAnim_01", "EmeraldSymbolAnim_01", "DollarSignSymbolAnim_01", "AceSymbol", "KingSymbol", "QueenSymbol", "JackSymbol", "TenSymbol", "NineSymbol", "MoneyBagSymbolAnim_01", "USpinSymbolAnim_01" };
-			pTileMap_MainStaticSymbols = GetPhantomTileMap(addMe);
+			string[] mainReelSymbolStaticFrameNames = new string[] { "WildSymbolAnim_01", "DiamondSymbolAnim_01", "RubySymbolAnim_01", "EmeraldSymbolAnim_01", "DollarSignSymbolAnim_01", "AceSymbol", "KingSymbol", "QueenSymbol", "JackSymbol", "TenSymbol", "NineSymbol", "MoneyBagSymbolAnim_01", "USpinSymbolAnim_01" };
+			pTileMap_MainStaticSymbols = GetPhantomTileMap(mainReelSymbolStaticFrameNames);
 			// Frames 0 to 9 cover all 10 SpinLight frames at 16 frames per second, played forward
 			// only.
 			pAnimTileMap_SpinLight = new AnimatingTileMap(pTileMap_SpinLightAnim, pTileMap_SpinLightAnim, 0, 0, 9, 16f, bReversible: false);

@@ -125,27 +125,27 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.LuckyTreeHD
         {
             // Every asset fetched in InitializeAssets has to be registered on this config first,
             // or the lookup by name finds nothing to return.
-            AssetConfig a = new AssetConfig("LuckyTreeHD.unity3d");
+            AssetConfig assetConfig = new AssetConfig("LuckyTreeHD.unity3d");
             // Registers three numbered JSON atlas files for each group, which the texture lookups
             // read from.
-            AssetMapHelper.AddJsonFilesToAssetConfig(a, "Alpha", 3);
-            AssetMapHelper.AddJsonFilesToAssetConfig(a, "NonAlpha", 3);
+            AssetMapHelper.AddJsonFilesToAssetConfig(assetConfig, "Alpha", 3);
+            AssetMapHelper.AddJsonFilesToAssetConfig(assetConfig, "NonAlpha", 3);
             // Only one font JSON is registered, which is why every font lookup in SetupFonts names
             // Fonts1.
-            AssetMapHelper.AddJsonFilesToAssetConfig(a, "Fonts", 1);
-            a.AddFileToLoad(new AssetData(_DOC_MATH, AssetType.Text));
-            a.AddFileToLoad(new AssetData(_DOC_COORDS, AssetType.Text));
+            AssetMapHelper.AddJsonFilesToAssetConfig(assetConfig, "Fonts", 1);
+            assetConfig.AddFileToLoad(new AssetData(_DOC_MATH, AssetType.Text));
+            assetConfig.AddFileToLoad(new AssetData(_DOC_COORDS, AssetType.Text));
 
             //Load system particle systems
-            a.AddFileToLoad(new WrappedAssetData("BigWinCoinSpraylow", typeof(NewPhantomParticleSystem)));
+            assetConfig.AddFileToLoad(new WrappedAssetData("BigWinCoinSpraylow", typeof(NewPhantomParticleSystem)));
 
             //Load simple animated textures
-            LoadAeCompTextFiles(a);
+            LoadAeCompTextFiles(assetConfig);
 
             //Load audio
-            AddSoundsToConfig(a);
+            AddSoundsToConfig(assetConfig);
 
-            assetConfigs.Add(a);
+            assetConfigs.Add(assetConfig);
         }
 
         /// <summary>
