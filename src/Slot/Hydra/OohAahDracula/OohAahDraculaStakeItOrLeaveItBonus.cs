@@ -173,8 +173,8 @@ public class OohAahDraculaStakeItOrLeaveItBonus
 		float		fTimeNow;
 		
 		int			iWildIndex;
-		int 		iReelPosition;
-		int			iSymbolPosition;
+		int 		iSlot;
+		int			iZone;
 
 		fTimeNow = PhantomUtil.PhantomGetTimeMS();
 		
@@ -290,38 +290,38 @@ public class OohAahDraculaStakeItOrLeaveItBonus
 					switch(iWildIndex)
 					{
 					case 0:
-						iSymbolPosition = 0;
-						iReelPosition = 0;
+						iZone = 0;
+						iSlot = 0;
 						break;
 
 					case 1:
-						iSymbolPosition = 1;
-						iReelPosition = 0;
+						iZone = 1;
+						iSlot = 0;
 						break;
 
 					case 2:
-						iSymbolPosition = 1;
-						iReelPosition = 1;
+						iZone = 1;
+						iSlot = 1;
 						break;
 
 					case 3:
-						iSymbolPosition = 2;
-						iReelPosition = 0;
+						iZone = 2;
+						iSlot = 0;
 						break;
 						
 					case 4:
-						iSymbolPosition = 2;
-						iReelPosition = 1;
+						iZone = 2;
+						iSlot = 1;
 						break;
 
 					default:
-						iSymbolPosition = 2;
-						iReelPosition = 2;
+						iZone = 2;
+						iSlot = 2;
 						break;
 					}
 					
-					this._pSprites_WildSymbols[this.iRoundsAwarded][iWildIndex].SetCurrentTile(_pMathModel.iFSWilds[iSymbolPosition][iReelPosition]);
-					this._pSprites_GrayWildSymbols[this.iRoundsAwarded][iWildIndex].SetCurrentTile(_pMathModel.iFSWilds[iSymbolPosition][iReelPosition]);
+					this._pSprites_WildSymbols[this.iRoundsAwarded][iWildIndex].SetCurrentTile(_pMathModel.iFSWilds[iZone][iSlot]);
+					this._pSprites_GrayWildSymbols[this.iRoundsAwarded][iWildIndex].SetCurrentTile(_pMathModel.iFSWilds[iZone][iSlot]);
 				}
 
                 if (!this.bInstaSpinsEnabled)

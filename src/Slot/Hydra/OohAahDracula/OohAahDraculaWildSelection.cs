@@ -332,14 +332,14 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OohAahDracula
 			}
 			//Chosen by the Math
 			int iSymbolChosen = _pMathModel.iFSWilds [iCurrentZone] [iCurrentSlot];
-			int arraySymbolsToChose;
+			int iRandomSymbolLimit;
 			
 			// Random.Range with int bounds excludes the upper bound, so random tiles are 1 to 9.
-			arraySymbolsToChose = 10;
+			iRandomSymbolLimit = 10;
 			int iRandomSymbol = -1;
 			int iWildNumberOnSelection = -1;
 			
-			int iNumberOfSamplesToBePlayed = -1;
+			int iNumberOfPositions = -1;
 			int[] arraylist_NumbersUsed = new int[6];
 			float fTime = PhantomUtil.PhantomGetTimeMS();
 			
@@ -352,19 +352,19 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OohAahDracula
 			// Only the positions belonging to the awarded round are refreshed: 1, 3 or 6.
 			if (iRoundAwarded == 0)
 			{
-				iNumberOfSamplesToBePlayed = 1;
+				iNumberOfPositions = 1;
 			}
 			else if (iRoundAwarded == 1)
 			{
-				iNumberOfSamplesToBePlayed = 3;
+				iNumberOfPositions = 3;
 			}
 			else if (iRoundAwarded == 2)
 			{
-				iNumberOfSamplesToBePlayed = 6;
+				iNumberOfPositions = 6;
 			}
 			
 			//This loop is to display the symbol to be selected during wild symbol selection. 5 symbols are random thenf display chosen symbol
-			for (i = 0; i < iNumberOfSamplesToBePlayed; i++)
+			for (i = 0; i < iNumberOfPositions; i++)
 			{
 				
 				// On the last random change the tile also avoids the chosen symbol, so the final
@@ -372,11 +372,11 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OohAahDracula
 				// 1 to 9 or it never ends.
 				if (iSymbolChangesUntilStop == 1 && i == iNextSymbolToLock)
 				{
-					iRandomSymbol = UnityEngine.Random.Range (1, arraySymbolsToChose);
+					iRandomSymbol = UnityEngine.Random.Range (1, iRandomSymbolLimit);
 					//make sure that random number is not the same with chosen Symbol or used symbols
 					while (iRandomSymbol == iSymbolChosen || GetSymbolUsedBeforePosition (arraylist_NumbersUsed, iRandomSymbol, i) || arraylist_PreviouslyUsedSymbols [i] == iRandomSymbol)
 					{
-						iRandomSymbol = UnityEngine.Random.Range (1, arraySymbolsToChose);
+						iRandomSymbol = UnityEngine.Random.Range (1, iRandomSymbolLimit);
 					}
 					arraylist_NumbersUsed [i] = iRandomSymbol;
 					_pSprites_WildSymbols [iRoundAwarded] [i].SetCurrentTile (iRandomSymbol);
@@ -398,7 +398,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OohAahDracula
 					}
 					// Only locking the last position of the round stops the selection loop sound
 					// and moves to state 2.
-					if (i == (iNumberOfSamplesToBePlayed - 1))
+					if (i == (iNumberOfPositions - 1))
 					{
 						_pAssetMap_OAD._pSample_WildSelect.Stop();
 						if (!bInstaSpinsEnabled)
@@ -411,12 +411,12 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OohAahDracula
 				}
 				else if (i >= iNextSymbolToLock) //Random
 				{
-					iRandomSymbol = UnityEngine.Random.Range (1, arraySymbolsToChose);
+					iRandomSymbol = UnityEngine.Random.Range (1, iRandomSymbolLimit);
 
 					//make sure that random number is not the same with previous symbol or symbol used before
 					while (GetSymbolUsedBeforePosition (arraylist_NumbersUsed, iRandomSymbol, i) || arraylist_PreviouslyUsedSymbols [i] == iRandomSymbol)
 					{
-						iRandomSymbol = UnityEngine.Random.Range (1, arraySymbolsToChose);
+						iRandomSymbol = UnityEngine.Random.Range (1, iRandomSymbolLimit);
 					}
 
 					arraylist_NumbersUsed [i] = iRandomSymbol;
