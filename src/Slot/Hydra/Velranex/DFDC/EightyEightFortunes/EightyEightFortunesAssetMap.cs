@@ -308,7 +308,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.DFDC.EightyEightFortunes
 			pTexture_PlaqueBorder = GetPhantomTextureFromJSON("PlaqueBorder");
 
 
-			// The position of each name is the symbol id. pAnimTilemap_Main and lRealStatic are
+			// The position of each name is the symbol id. pAnimTilemap_Main and lReelStatic are
 			// indexed the same way, so inserting or reordering a name shifts every symbol after
 			// it.
 			string[] lMainStatic = { 
@@ -329,7 +329,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.DFDC.EightyEightFortunes
 
 			// This list runs parallel to lMainStatic, with the same length and the same index for
 			// each symbol. Entries 5 to 11 all name the same "Reel" tile.
-			string[] lRealStatic = { 
+			string[] lReelStatic = { 
 				"FuBat", // 0
 				"GoldPhoenixReel", // 1
 				"GoldShipReel", // 2
@@ -444,7 +444,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.DFDC.EightyEightFortunes
 			// Each tile map keeps the order of its name list, so list position is frame or tile
 			// index.
 			pTileMap_MainStaticSymbols = GetPhantomTileMap(lMainStatic);
-			pTileMap_EmptyPayingSymbols = GetPhantomTileMap(lRealStatic);
+			pTileMap_EmptyPayingSymbols = GetPhantomTileMap(lReelStatic);
 			pTileMap_FubatWild = GetPhantomTileMap(lFuBatSymbolFrameIds);
 			pTileMap_GongBase = GetPhantomTileMap(lGongBaseFrameIds);
 			pTileMap_GongTop = GetPhantomTileMap(lGongTopFrameIds);
