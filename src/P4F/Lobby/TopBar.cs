@@ -78,8 +78,8 @@ namespace RENNOTIA.Foundation.P4F.Lobby {
 
 			// The bar is shifted rather than scaled. A percentage of 0.25 on a width of 400 puts
 			// it at x = 100.
-			float animToVal = (PlayerInfo.XpPercentage *  progressBar.rect.width);
-	        progressBar.anchoredPosition = new Vector2(animToVal, 0);
+			float barPosition = (PlayerInfo.XpPercentage *  progressBar.rect.width);
+	        progressBar.anchoredPosition = new Vector2(barPosition, 0);
 		}
 
 		IEnumerator UpdateHotOfferTimeRoutine () {
